@@ -1,0 +1,94 @@
+namespace TellaVo.Interop.RibbonCommander
+{
+	using System;
+	using System.Runtime.InteropServices;
+	using COM = System.Runtime.InteropServices.ComTypes;
+
+	/// <summary>
+	/// Same wrapper shape as the other ribbon controls, but it has no ComSourceInterfaces, so it
+	/// exposes no events to subscribe to. Shared DispIds such as 10007 must stay identical across
+	/// controls for late-bound callers.
+	/// </summary>
+	[ComImport]
+	[ClassInterface(ClassInterfaceType.None)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	[Guid("3F0C9AFD-8AD9-4106-868B-2DD51ED6873C")]
+	public class rxSimpleGroupsClass : IrxSimpleGroups, rxSimpleGroups, IDisposable, IProvideClassInfo2, IProvideClassInfo
+	{
+		// Methods
+		
+		[DispId(10007)]
+		public virtual extern void readXml([In, MarshalAs(UnmanagedType.BStr)] string xmlText, [In] bool bAppendToExisting = false);
+
+		[DispId(10008)]
+		public virtual extern void clear();
+
+		/// <summary>
+		/// Returns a new COM object typed as the base control interface.
+		/// </summary>
+		[DispId(10011)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		public virtual extern IrxControlObject clone();
+
+		/// <summary>
+		/// Reserved DispIds 396 to 409 hold space in the interface layout. Keep them even if they
+		/// are never called.
+		/// </summary>
+		[DispId(396), TypeLibFunc(TypeLibFuncFlags.FHidden)]
+		public virtual extern void _base_placeholder1();
+
+		[DispId(397), TypeLibFunc(TypeLibFuncFlags.FHidden)]
+		public virtual extern void _base_placeholder2();
+
+		[DispId(398), TypeLibFunc(TypeLibFuncFlags.FHidden)]
+		public virtual extern void _base_placeholder3();
+
+		[DispId(399), TypeLibFunc(TypeLibFuncFlags.FHidden)]
+		public virtual extern void _base_placeholder4();
+
+		[DispId(400), TypeLibFunc(TypeLibFuncFlags.FHidden)]
+		public virtual extern void _placeholder1();
+
+		[DispId(401), TypeLibFunc(TypeLibFuncFlags.FHidden)]
+		public virtual extern void _placeholder2();
+
+		[DispId(402), TypeLibFunc(TypeLibFuncFlags.FHidden)]
+		public virtual extern void _placeholder3();
+
+		[DispId(403), TypeLibFunc(TypeLibFuncFlags.FHidden)]
+		public virtual extern void _placeholder4();
+
+		[DispId(404), TypeLibFunc(TypeLibFuncFlags.FHidden)]
+		public virtual extern void _placeholder5();
+
+		[DispId(405), TypeLibFunc(TypeLibFuncFlags.FHidden)]
+		public virtual extern void _placeholder6();
+
+		[DispId(406), TypeLibFunc(TypeLibFuncFlags.FHidden)]
+		public virtual extern void _placeholder7();
+
+		[DispId(407), TypeLibFunc(TypeLibFuncFlags.FHidden)]
+		public virtual extern void _placeholder8();
+
+		[DispId(408), TypeLibFunc(TypeLibFuncFlags.FHidden)]
+		public virtual extern void _placeholder9();
+
+		[DispId(409), TypeLibFunc(TypeLibFuncFlags.FHidden)]
+		public virtual extern void _placeholder10();
+
+		/// <summary>
+		/// Releases the native control's resources, but the managed reference still counts against
+		/// the COM object until it is released.
+		/// </summary>
+		public virtual extern void Dispose();
+
+		public virtual extern void GetClassInfo([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")] out Type ppTI);
+
+		/// <summary>
+		/// dwGuidKind chooses which GUID is returned, as defined by IProvideClassInfo2.
+		/// </summary>
+		public virtual extern void GetGUID([In] uint dwGuidKind, out Guid pGUID);
+
+		extern void IProvideClassInfo.GetClassInfo([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")] out Type ppTI);
+	}
+}

@@ -1,0 +1,18 @@
+namespace TellaVo.RibbonCommander.Core
+{
+    using TellaVo.Interop.RibbonCommander;
+    /// <summary>
+    /// Callback signatures for a task form group. These cover its label, helper text and
+    /// visibility.
+    /// </summary>
+    public class rxTaskFormGroupDelegates
+    {
+        public delegate string getHelperText(IRibbonControl control);
+
+        public delegate string getLabel(IRibbonControl control);
+
+        public delegate bool getShowLabel(IRibbonControl control);
+
+        public delegate bool getVisible(IRibbonControl control);
+    }
+}
