@@ -7,6 +7,7 @@ using System.Collections;
 
 namespace TellaVo.Interop.RibbonCommander
 {
+#if INTEROP_REPEATS // IrxControlObject_WithId and IrxControlObject are built from their own files (README)
 	//	------------------------------------------------------------
 	//	interface rxControlObject_WithId
 	//	------------------------------------------------------------
@@ -64,6 +65,7 @@ namespace TellaVo.Interop.RibbonCommander
 		[DispId(399)]
 		void _base_placeholder4();
 	}
+#endif
 }
 
 
@@ -250,6 +252,7 @@ namespace TellaVo.Interop.RibbonCommander {
 	#endregion
 
 	#region TellaVo.Interop.RibbonCommander rxComboBox
+#if INTEROP_REPEATS // IrxComboBox_col is built from TellaVo_Interop_RibbonCommander.cs (README)
 	/// <summary>
 	/// Unlike the other typed collections, this one declares only parent and its own members before
 	/// add. The vtable is laid out from exactly what is declared here, so add lands straight after
@@ -271,6 +274,7 @@ namespace TellaVo.Interop.RibbonCommander {
 		[return: MarshalAs(UnmanagedType.Interface)]
 		rxComboBox getItemIfExists([In, MarshalAs(UnmanagedType.Struct)] object vIndexOrId);
 	}
+#endif
 
 	/// <summary>
 	/// Combo box derives from IrxEditBox, but it still declares its own slots because inherited
