@@ -13,6 +13,18 @@ namespace TellaVo.Interop.RibbonCommander
     [Guid("1A16CF20-E887-43EA-8C7F-8528F8B5A085"), ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FAppObject | TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FPreDeclId)]
     public class _rxGlobalClass : _IrxGlobal, _rxGlobal, IDisposable, IProvideClassInfo2, IProvideClassInfo
     {
+        [DispId(1)]
+        public virtual extern _rxCreator rxCreator { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(2)]
+        public virtual extern _rxSettings rxSettings { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(2)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(3)]
+        public virtual extern rxCustomUI_static rxCustomUI { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(3)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(4)]
+        public virtual extern openXmlFile_static openXmlFile { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(4)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(5)]
+        public virtual extern rxImageHelper rxImageHelper { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(5)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(6)]
+        public virtual extern rxFramework rxFramework { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(6)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         /// <summary>
         /// TypeLibFunc 0x40 is the hidden flag, so these members stay out of object browsers. The
         /// DispIds must keep their exact values because late-bound callers dispatch by number, not

@@ -13,6 +13,12 @@ namespace TellaVo.Interop.RibbonCommander
     [ComImport, Guid("AAA0D135-3971-4FF9-A8DE-F33C28B44F24"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("TellaVo.Interop.RibbonCommander._IrxBackstageCheckBoxEvents\0\0"), ClassInterface(ClassInterfaceType.None)]
     public class rxBackstageCheckBoxClass : IrxBackstageCheckBox, rxBackstageCheckBox, _IrxBackstageCheckBoxEvents_Event, IDisposable, IProvideClassInfo2, IProvideClassInfo
     {
+        [DispId(10000)]
+        public virtual extern object parent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(10000)] get; }
+        [DispId(10002)]
+        public virtual extern bool isEmpty { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10002)] get; }
+        [DispId(10003)]
+        public virtual extern bool isLive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10003)] get; }
         /// <summary>
         /// readXml and clear keep DispIds 10007 and 10008 in every class, so a late-bound caller
         /// reaching any of these controls through IDispatch uses the same numbers for them.
@@ -93,6 +99,12 @@ namespace TellaVo.Interop.RibbonCommander
     [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("535B0D6C-E81B-4F25-9283-28D9499F0D79"), ComSourceInterfaces("TellaVo.Interop.RibbonCommander._IrxBackstageEvents\0\0")]
     public class rxBackstageClass : IrxBackstage, rxBackstage, _IrxBackstageEvents_Event, IDisposable, IProvideClassInfo2, IProvideClassInfo
     {
+        [DispId(10000)]
+        public virtual extern object parent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(10000)] get; }
+        [DispId(10002)]
+        public virtual extern bool isEmpty { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10002)] get; }
+        [DispId(10003)]
+        public virtual extern bool isLive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10003)] get; }
         [DispId(10007), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void readXml([In, MarshalAs(UnmanagedType.BStr)] string xmlText, [In] bool bAppendToExisting = false);
         [DispId(10008), MethodImpl(MethodImplOptions.InternalCall)]
@@ -149,6 +161,12 @@ namespace TellaVo.Interop.RibbonCommander
     [ComImport, Guid("C1DD4182-E425-4B86-B5FC-0726185C0C43"), ComSourceInterfaces("TellaVo.Interop.RibbonCommander._IrxBackstageComboBoxEvents\0\0"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class rxBackstageComboBoxClass : IrxBackstageComboBox, rxBackstageComboBox, _IrxBackstageComboBoxEvents_Event, IDisposable, IProvideClassInfo2, IProvideClassInfo
     {
+        [DispId(10000)]
+        public virtual extern object parent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(10000)] get; }
+        [DispId(10002)]
+        public virtual extern bool isEmpty { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10002)] get; }
+        [DispId(10003)]
+        public virtual extern bool isLive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10003)] get; }
         [DispId(10007), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void readXml([In, MarshalAs(UnmanagedType.BStr)] string xmlText, [In] bool bAppendToExisting = false);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(10008)]
@@ -197,6 +215,12 @@ namespace TellaVo.Interop.RibbonCommander
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("9911A881-9FE6-4030-B53F-C4BA92720661"), ComSourceInterfaces("TellaVo.Interop.RibbonCommander._IrxBackstageDropDownEvents\0\0")]
     public class rxBackstageDropDownClass : IrxBackstageDropDown, rxBackstageDropDown, _IrxBackstageDropDownEvents_Event, IDisposable, IProvideClassInfo2, IProvideClassInfo
     {
+        [DispId(10000)]
+        public virtual extern object parent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(10000)] get; }
+        [DispId(10002)]
+        public virtual extern bool isEmpty { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10002)] get; }
+        [DispId(10003)]
+        public virtual extern bool isLive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10003)] get; }
         [MethodImpl(MethodImplOptions.InternalCall), DispId(10007)]
         public virtual extern void readXml([In, MarshalAs(UnmanagedType.BStr)] string xmlText, [In] bool bAppendToExisting = false);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(10008)]

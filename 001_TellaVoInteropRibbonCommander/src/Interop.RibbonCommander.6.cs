@@ -2,6 +2,7 @@
 
 namespace TellaVo.Interop.RibbonCommander
 {
+    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using System;
     
@@ -37,6 +38,12 @@ namespace TellaVo.Interop.RibbonCommander
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class rxButtonClass : IrxButton, rxButton, _IrxButtonEvents_Event, IDisposable, IProvideClassInfo2, IProvideClassInfo
     {
+        [DispId(10000)]
+        public virtual extern object parent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(10000)] get; }
+        [DispId(10002)]
+        public virtual extern bool isEmpty { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10002)] get; }
+        [DispId(10003)]
+        public virtual extern bool isLive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10003)] get; }
         /// <summary>
         /// Hidden members reserve dispatch ids 396 to 409. Late-bound calls are matched by DispId,
         /// not by name, so these ids must stay as declared.
@@ -132,6 +139,12 @@ namespace TellaVo.Interop.RibbonCommander
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class rxCheckBoxClass : IrxCheckBox, rxCheckBox, _IrxCheckBoxEvents_Event, IDisposable, IProvideClassInfo2, IProvideClassInfo
     {
+        [DispId(10000)]
+        public virtual extern object parent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(10000)] get; }
+        [DispId(10002)]
+        public virtual extern bool isEmpty { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10002)] get; }
+        [DispId(10003)]
+        public virtual extern bool isLive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10003)] get; }
         /// <summary>
         /// These hidden members reserve dispatch ids on the check box class. Keep each id paired
         /// with its member.
@@ -200,6 +213,12 @@ namespace TellaVo.Interop.RibbonCommander
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class rxButtonGroupClass : IrxButtonGroup, rxButtonGroup, _IrxButtonGroupEvents_Event, IDisposable, IProvideClassInfo2, IProvideClassInfo
     {
+        [DispId(10000)]
+        public virtual extern object parent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(10000)] get; }
+        [DispId(10002)]
+        public virtual extern bool isEmpty { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10002)] get; }
+        [DispId(10003)]
+        public virtual extern bool isLive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10003)] get; }
         /// <summary>
         /// These hidden members reserve dispatch ids 396 to 409. Keep the ids in step with the
         /// other control classes.
@@ -274,6 +293,12 @@ namespace TellaVo.Interop.RibbonCommander
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class rxButtonRegularClass : IrxButtonRegular, rxButtonRegular, _IrxButtonRegularEvents_Event, IDisposable, IProvideClassInfo2, IProvideClassInfo
     {
+        [DispId(10000)]
+        public virtual extern object parent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(10000)] get; }
+        [DispId(10002)]
+        public virtual extern bool isEmpty { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10002)] get; }
+        [DispId(10003)]
+        public virtual extern bool isLive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10003)] get; }
         /// <summary>
         /// These hidden members reserve dispatch ids 396 to 409 so that the later ids stay aligned.
         /// </summary>

@@ -122,5 +122,48 @@ namespace TellaVo.Interop.RibbonCommander
         [DispId(404)]
         [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         new void _placeholder15();
+
+        /// <summary>
+        /// The custom UI's own state, read and set by rxCustomUI; DispIds 101 to 119 lie clear of
+        /// the base members and the placeholders.
+        /// </summary>
+        [DispId(101)]
+        object application { [DispId(101)] [return: MarshalAs(UnmanagedType.Struct)] get; }
+        [DispId(102)]
+        object officeRibbonUI { [DispId(102)] [return: MarshalAs(UnmanagedType.Struct)] get; }
+        [DispId(103)]
+        rxDelegate onLoad { [DispId(103)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(103)] [param: MarshalAs(UnmanagedType.Interface)] set; }
+        [DispId(104)]
+        rxDelegate onCallbackError { [DispId(104)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(104)] [param: MarshalAs(UnmanagedType.Interface)] set; }
+        [DispId(105)]
+        rxDelegate loadImage { [DispId(105)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(105)] [param: MarshalAs(UnmanagedType.Interface)] set; }
+        [DispId(106)]
+        string addinDescription { [DispId(106)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(106)] [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(107)]
+        string contextId { [DispId(107)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(107)] [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(108)]
+        rxCustomUIMode customUIMode { [DispId(108)] get; [DispId(108)] set; }
+        [DispId(109)]
+        object dispatchObject { [DispId(109)] [return: MarshalAs(UnmanagedType.Struct)] get; [DispId(109)] [param: MarshalAs(UnmanagedType.Struct)] set; }
+        [DispId(110)]
+        object dispatchObject_weakRef { [DispId(110)] [param: MarshalAs(UnmanagedType.Struct)] set; }
+        [DispId(111)]
+        bool isReloadPending { [DispId(111)] get; }
+        [DispId(112)]
+        int maxTargetOfficeVersion { [DispId(112)] get; [DispId(112)] set; }
+        [DispId(113)]
+        int targetOfficeVersion { [DispId(113)] get; }
+        [DispId(114)]
+        rxRibbon ribbon { [DispId(114)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(115)]
+        rxBackstage backstage { [DispId(115)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(116)]
+        rxContextMenus contextMenus { [DispId(116)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(117)]
+        rxCommands commands { [DispId(117)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(118)]
+        IrxNamespace_col namespaces { [DispId(118)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(119)]
+        IrxControlObject_col ribbonXControls { [DispId(119)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 }

@@ -15,6 +15,12 @@ namespace TellaVo.Interop.RibbonCommander
     [Guid("EC20BC5B-0E6D-4277-9BA5-D1D1E3C9384A")]
     public class rxBackstageEditBoxClass : IrxBackstageEditBox, rxBackstageEditBox, _IrxBackstageEditBoxEvents_Event, IDisposable, IProvideClassInfo2, IProvideClassInfo
     {
+        [DispId(10000)]
+        public virtual extern object parent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(10000)] get; }
+        [DispId(10002)]
+        public virtual extern bool isEmpty { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10002)] get; }
+        [DispId(10003)]
+        public virtual extern bool isLive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10003)] get; }
 
         /// <summary>
         /// When bAppendToExisting is false, which is the default, the call does not ask for
@@ -152,6 +158,12 @@ namespace TellaVo.Interop.RibbonCommander
     [ClassInterface(ClassInterfaceType.None)]
     public class rxBackstageFastCommandButtonClass : IrxBackstageFastCommandButton, rxBackstageFastCommandButton, _IrxBackstageFastCommandButtonEvents_Event, IDisposable, IProvideClassInfo2, IProvideClassInfo
     {
+        [DispId(10000)]
+        public virtual extern object parent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(10000)] get; }
+        [DispId(10002)]
+        public virtual extern bool isEmpty { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10002)] get; }
+        [DispId(10003)]
+        public virtual extern bool isLive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10003)] get; }
 
         /// <summary>
         /// When bAppendToExisting is false, which is the default, the call does not ask for
@@ -248,6 +260,12 @@ namespace TellaVo.Interop.RibbonCommander
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _placeholder10();
 
+        public virtual extern event _IrxBackstageFastCommandButtonEvents_OnActionEventEventHandler OnActionEvent;
+        public virtual extern event _IrxBackstageFastCommandButtonEvents_OnGetEnabledEventHandler OnGetEnabled;
+        public virtual extern event _IrxBackstageFastCommandButtonEvents_OnGetLabelEventHandler OnGetLabel;
+        public virtual extern event _IrxBackstageFastCommandButtonEvents_OnGetVisibleEventHandler OnGetVisible;
+        public virtual extern event _IrxBackstageFastCommandButtonEvents_OnGetKeytipEventHandler OnGetKeytip;
+        public virtual extern event _IrxBackstageFastCommandButtonEvents_OnGetImageEventHandler OnGetImage;
         /// <summary>
         /// The call is forwarded to the COM object's Dispose through IDisposable.
         /// </summary>
@@ -289,6 +307,12 @@ namespace TellaVo.Interop.RibbonCommander
     [Guid("00B8F93E-A98B-4BD4-9C03-28C630457AC1")]
     public class rxBackstageGroupButtonClass : IrxBackstageGroupButton, rxBackstageGroupButton, _IrxBackstageGroupButtonEvents_Event, IDisposable, IProvideClassInfo2, IProvideClassInfo
     {
+        [DispId(10000)]
+        public virtual extern object parent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(10000)] get; }
+        [DispId(10002)]
+        public virtual extern bool isEmpty { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10002)] get; }
+        [DispId(10003)]
+        public virtual extern bool isLive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10003)] get; }
 
         /// <summary>
         /// When bAppendToExisting is false, which is the default, the call does not ask for
@@ -427,6 +451,12 @@ namespace TellaVo.Interop.RibbonCommander
     [ComSourceInterfaces("TellaVo.Interop.RibbonCommander._IrxBackstageGroupEvents\0\0")]
     public class rxBackstageGroupClass : IrxBackstageGroup, rxBackstageGroup, _IrxBackstageGroupEvents_Event, IDisposable, IProvideClassInfo2, IProvideClassInfo
     {
+        [DispId(10000)]
+        public virtual extern object parent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(10000)] get; }
+        [DispId(10002)]
+        public virtual extern bool isEmpty { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10002)] get; }
+        [DispId(10003)]
+        public virtual extern bool isLive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10003)] get; }
 
         /// <summary>
         /// When bAppendToExisting is false, which is the default, the call does not ask for
@@ -523,6 +553,11 @@ namespace TellaVo.Interop.RibbonCommander
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void _placeholder10();
 
+        public virtual extern event _IrxBackstageGroupEvents_OnGetLabelEventHandler OnGetLabel;
+        public virtual extern event _IrxBackstageGroupEvents_OnGetVisibleEventHandler OnGetVisible;
+        public virtual extern event _IrxBackstageGroupEvents_OnGetStyleEventHandler OnGetStyle;
+        public virtual extern event _IrxBackstageGroupEvents_OnGetHelperTextEventHandler OnGetHelperText;
+        public virtual extern event _IrxBackstageGroupEvents_OnGetShowLabelEventHandler OnGetShowLabel;
         /// <summary>
         /// The call is forwarded to the COM object's Dispose through IDisposable.
         /// </summary>

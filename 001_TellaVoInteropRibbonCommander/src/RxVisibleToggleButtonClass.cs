@@ -16,6 +16,12 @@ namespace TellaVo.Interop.RibbonCommander
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class rxVisibleToggleButtonClass : IrxVisibleToggleButton, rxVisibleToggleButton, _IrxVisibleToggleButtonEvents_Event, IDisposable, IProvideClassInfo2, IProvideClassInfo
     {
+        [DispId(10000)]
+        public virtual extern object parent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(10000)] get; }
+        [DispId(10002)]
+        public virtual extern bool isEmpty { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10002)] get; }
+        [DispId(10003)]
+        public virtual extern bool isLive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10003)] get; }
         #region IrxVisibleToggleButton Members
 
         /// <summary>

@@ -1,3 +1,4 @@
+using System.Runtime.CompilerServices;
 using System;
 using System.Reflection;
 using System.Runtime.InteropServices;
@@ -92,6 +93,12 @@ namespace TellaVo.Interop.RibbonCommander
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class rxDialogLauncherClass : IrxDialogLauncher, rxDialogLauncher, IDisposable, IProvideClassInfo2, IProvideClassInfo
     {
+        [DispId(10000)]
+        public virtual extern object parent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(10000)] get; }
+        [DispId(10002)]
+        public virtual extern bool isEmpty { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10002)] get; }
+        [DispId(10003)]
+        public virtual extern bool isLive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10003)] get; }
         /// <summary>
         /// DispIds 10007, 10008 and 10011 are shared by readXml, clear and clone on each control
         /// wrapper in this file. A late-bound call by number therefore reaches the same operation
@@ -189,6 +196,12 @@ namespace TellaVo.Interop.RibbonCommander
     [ClassInterface(ClassInterfaceType.None)]
     public class rxDropDownRegularClass : IrxDropDownRegular, rxDropDownRegular, _IrxDropDownRegularEvents_Event, IDisposable, IProvideClassInfo2, IProvideClassInfo
     {
+        [DispId(10000)]
+        public virtual extern object parent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(10000)] get; }
+        [DispId(10002)]
+        public virtual extern bool isEmpty { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10002)] get; }
+        [DispId(10003)]
+        public virtual extern bool isLive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10003)] get; }
         [DispId(10007)]
         public extern virtual void readXml([In] [MarshalAs(UnmanagedType.BStr)] string xmlText, [In] bool bAppendToExisting = false);
 
@@ -271,6 +284,12 @@ namespace TellaVo.Interop.RibbonCommander
     [ClassInterface(ClassInterfaceType.None)]
     public class rxCustomUI_VBAClass : IrxCustomUI_VBA, rxCustomUI_VBA, _IrxCustomUI_VBA_Events_Event, IDisposable, IProvideClassInfo2, IProvideClassInfo
     {
+        [DispId(10000)]
+        public virtual extern object parent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(10000)] get; }
+        [DispId(10002)]
+        public virtual extern bool isEmpty { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10002)] get; }
+        [DispId(10003)]
+        public virtual extern bool isLive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10003)] get; }
         [DispId(10008)]
         public extern virtual void clear();
 
@@ -414,6 +433,9 @@ namespace TellaVo.Interop.RibbonCommander
         public extern virtual void GetGUID([In] uint dwGuidKind, out Guid pGUID);
 
         extern void IProvideClassInfo.GetClassInfo([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")] out Type ppTI);
+        public virtual extern event _IrxCustomUI_VBA_Events_OnLoadEventEventHandler OnLoadEvent;
+        public virtual extern event _IrxCustomUI_VBA_Events_OnLoadImageEventEventHandler OnLoadImageEvent;
+        public virtual extern event _IrxCustomUI_VBA_Events_OnCallbackErrorEventEventHandler OnCallbackErrorEvent;
     }
 
     /// <summary>

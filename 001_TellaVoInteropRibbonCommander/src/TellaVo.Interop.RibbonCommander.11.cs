@@ -1,4 +1,5 @@
 namespace TellaVo.Interop.RibbonCommander {
+    using System.Runtime.CompilerServices;
     using System;
     using System.Runtime.InteropServices;
     
@@ -13,6 +14,12 @@ namespace TellaVo.Interop.RibbonCommander {
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     public class rxMenuRegularClass : IrxMenuRegular, rxMenuRegular, _IrxMenuRegularEvents_Event, System.IDisposable, IProvideClassInfo2, IProvideClassInfo {
+        [DispId(10000)]
+        public virtual extern object parent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(10000)] get; }
+        [DispId(10002)]
+        public virtual extern bool isEmpty { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10002)] get; }
+        [DispId(10003)]
+        public virtual extern bool isLive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10003)] get; }
         
         /// <summary>
         /// Dispatch ids 0x2717, 0x2718 and 0x271b are shared by all four menu classes, so
@@ -134,6 +141,12 @@ namespace TellaVo.Interop.RibbonCommander {
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     public class rxMenuRootClass : IrxMenuRoot, rxMenuRoot, System.IDisposable, IProvideClassInfo2, IProvideClassInfo {
+        [DispId(10000)]
+        public virtual extern object parent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(10000)] get; }
+        [DispId(10002)]
+        public virtual extern bool isEmpty { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10002)] get; }
+        [DispId(10003)]
+        public virtual extern bool isLive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10003)] get; }
         
         [DispId(0x2717)]
         public virtual extern void readXml([In, MarshalAs(UnmanagedType.BStr)] string xmlText, [In, Optional, DefaultParameterValue(false)] bool bAppendToExisting);
@@ -220,6 +233,12 @@ namespace TellaVo.Interop.RibbonCommander {
     [ComImport]
     [ClassInterface(ClassInterfaceType.None)]
     public class rxMenuSeparatorClass : IrxMenuSeparator, rxMenuSeparator, _IrxMenuSeparatorEvents_Event, System.IDisposable, IProvideClassInfo2, IProvideClassInfo {
+        [DispId(10000)]
+        public virtual extern object parent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(10000)] get; }
+        [DispId(10002)]
+        public virtual extern bool isEmpty { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10002)] get; }
+        [DispId(10003)]
+        public virtual extern bool isLive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10003)] get; }
         
         [DispId(0x2717)]
         public virtual extern void readXml([In, MarshalAs(UnmanagedType.BStr)] string xmlText, [In, Optional, DefaultParameterValue(false)] bool bAppendToExisting);
@@ -287,6 +306,7 @@ namespace TellaVo.Interop.RibbonCommander {
         [DispId(409)]
         public virtual extern void _placeholder10();
         
+        public virtual extern event _IrxMenuSeparatorEvents_OnGetTitleEventHandler OnGetTitle;
         public virtual extern void Dispose();
         
         public virtual extern void GetClassInfo([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.TypeToTypeInfoMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")] out System.Type ppTI);
@@ -305,6 +325,12 @@ namespace TellaVo.Interop.RibbonCommander {
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class rxMenuSeparatorNoTitleClass : IrxMenuSeparatorNoTitle, rxMenuSeparatorNoTitle, System.IDisposable, IProvideClassInfo2, IProvideClassInfo {
+        [DispId(10000)]
+        public virtual extern object parent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(10000)] get; }
+        [DispId(10002)]
+        public virtual extern bool isEmpty { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10002)] get; }
+        [DispId(10003)]
+        public virtual extern bool isLive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10003)] get; }
         
         [DispId(0x2717)]
         public virtual extern void readXml([In, MarshalAs(UnmanagedType.BStr)] string xmlText, [In, Optional, DefaultParameterValue(false)] bool bAppendToExisting);

@@ -14,6 +14,12 @@ namespace TellaVo.Interop.RibbonCommander {
     [ComSourceInterfaces(typeof(_IrxTaskGroupTaskEvents))]
     public class rxTaskGroupTaskClass : IrxTaskGroupTask, rxTaskGroupTask, _IrxTaskGroupTaskEvents_Event, IDisposable, IProvideClassInfo2, IProvideClassInfo
     {
+        [DispId(10000)]
+        public virtual extern object parent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(10000)] get; }
+        [DispId(10002)]
+        public virtual extern bool isEmpty { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10002)] get; }
+        [DispId(10003)]
+        public virtual extern bool isLive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10003)] get; }
         /// <summary>
         /// Passing true for bAppendToExisting keeps current settings and adds the XML's on top; the
         /// default false replaces them.
@@ -78,6 +84,13 @@ namespace TellaVo.Interop.RibbonCommander {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(409), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void _placeholder10();
+        public virtual extern event _IrxTaskGroupTaskEvents_OnActionEventEventHandler OnActionEvent;
+        public virtual extern event _IrxTaskGroupTaskEvents_OnGetImageEventHandler OnGetImage;
+        public virtual extern event _IrxTaskGroupTaskEvents_OnGetEnabledEventHandler OnGetEnabled;
+        public virtual extern event _IrxTaskGroupTaskEvents_OnGetLabelEventHandler OnGetLabel;
+        public virtual extern event _IrxTaskGroupTaskEvents_OnGetVisibleEventHandler OnGetVisible;
+        public virtual extern event _IrxTaskGroupTaskEvents_OnGetDescriptionEventHandler OnGetDescription;
+        public virtual extern event _IrxTaskGroupTaskEvents_OnGetKeytipEventHandler OnGetKeytip;
         /// <summary>
         /// Dispose is forwarded to the COM object like every other member here.
         /// </summary>

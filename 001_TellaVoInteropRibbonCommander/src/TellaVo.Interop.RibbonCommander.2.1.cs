@@ -12,6 +12,12 @@ namespace TellaVo.Interop.RibbonCommander {
     [Guid("2A725CB0-2263-436A-8A65-89409451E9BE")]
     public class rxToggleButtonClass : IrxToggleButton, rxToggleButton, _IrxToggleButtonEvents_Event, IDisposable, IProvideClassInfo2, IProvideClassInfo
     {
+        [DispId(10000)]
+        public virtual extern object parent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(10000)] get; }
+        [DispId(10002)]
+        public virtual extern bool isEmpty { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10002)] get; }
+        [DispId(10003)]
+        public virtual extern bool isLive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10003)] get; }
         /// <summary>
         /// False, the default, replaces the button's settings with the XML; true merges into what
         /// is already set.
@@ -99,6 +105,12 @@ namespace TellaVo.Interop.RibbonCommander {
     [Guid("CA5197AC-B0A0-40EA-B614-34D7B31A4C34")]
     public class rxToggleButtonRegularClass : IrxToggleButtonRegular, rxToggleButtonRegular, _IrxToggleButtonRegularEvents_Event, IDisposable, IProvideClassInfo2, IProvideClassInfo
     {
+        [DispId(10000)]
+        public virtual extern object parent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(10000)] get; }
+        [DispId(10002)]
+        public virtual extern bool isEmpty { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10002)] get; }
+        [DispId(10003)]
+        public virtual extern bool isLive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10003)] get; }
         /// <summary>
         /// Passing true merges XML into the current settings instead of replacing them.
         /// </summary>

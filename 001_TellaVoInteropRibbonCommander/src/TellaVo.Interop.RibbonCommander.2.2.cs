@@ -12,6 +12,12 @@ namespace TellaVo.Interop.RibbonCommander {
     [Guid("21CB347C-9F8A-4006-B97E-667695953C5D")]
     public class rxTaskGroupClass : IrxTaskGroup, rxTaskGroup, _IrxTaskGroupEvents_Event, IDisposable, IProvideClassInfo2, IProvideClassInfo
     {
+        [DispId(10000)]
+        public virtual extern object parent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(10000)] get; }
+        [DispId(10002)]
+        public virtual extern bool isEmpty { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10002)] get; }
+        [DispId(10003)]
+        public virtual extern bool isLive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10003)] get; }
         /// <summary>
         /// Appending merges XML into existing settings; with the default false the group is reset
         /// to the XML's content.
@@ -76,6 +82,10 @@ namespace TellaVo.Interop.RibbonCommander {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(409), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void _placeholder10();
+        public virtual extern event _IrxTaskGroupEvents_OnGetLabelEventHandler OnGetLabel;
+        public virtual extern event _IrxTaskGroupEvents_OnGetVisibleEventHandler OnGetVisible;
+        public virtual extern event _IrxTaskGroupEvents_OnGetHelperTextEventHandler OnGetHelperText;
+        public virtual extern event _IrxTaskGroupEvents_OnGetShowLabelEventHandler OnGetShowLabel;
         /// <summary>
         /// Dispose goes to the COM object rather than releasing the wrapper from managed code.
         /// </summary>

@@ -27,12 +27,12 @@ namespace TellaVo.Interop.RibbonCommander
             [In, Out] ref bool cancelDefault);
 
         /// <summary>
-        /// Handlers must assign enabled before returning. Only the written value is marshalled
-        /// back, so the previous state is never read here.
+        /// enabled goes both ways: the host's current value comes in and the handler's answer goes
+        /// back.
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall),
          DispId(0x00000002)]
-        void OnGetEnabled([In, MarshalAs(UnmanagedType.Interface)] IRibbonControl control, out bool enabled);
+        void OnGetEnabled([In, MarshalAs(UnmanagedType.Interface)] IRibbonControl control, ref bool enabled);
     }
 
     /// <summary>
@@ -88,58 +88,58 @@ namespace TellaVo.Interop.RibbonCommander
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall),
          DispId(0x00000001)]
-        void OnGetShowLabel([In, MarshalAs(UnmanagedType.Interface)] IRibbonControl control, out bool showLabel);
+        void OnGetShowLabel([In, MarshalAs(UnmanagedType.Interface)] IRibbonControl control, ref bool showLabel);
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall),
          DispId(0x00000002)]
-        void OnGetShowImage([In, MarshalAs(UnmanagedType.Interface)] IRibbonControl control, out bool showImage);
+        void OnGetShowImage([In, MarshalAs(UnmanagedType.Interface)] IRibbonControl control, ref bool showImage);
 
         /// <summary>
-        /// The out object is marshalled as a VARIANT, so a handler can return either a COM picture
+        /// The object is marshalled as a VARIANT, so a handler can return either a COM picture
         /// object or a string image name through the same parameter. Leaving it null yields an
         /// empty VARIANT.
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall),
          DispId(0x00000003)]
         void OnGetImage([In, MarshalAs(UnmanagedType.Interface)] IRibbonControl control,
-            [MarshalAs(UnmanagedType.Struct)] out object imageDispOrImageMso);
+            [MarshalAs(UnmanagedType.Struct)] ref object imageDispOrImageMso);
 
         /// <summary>
-        /// BSTR out parameters are allocated by the marshaller from the returned .NET string. A
+        /// BSTR ref parameters are allocated by the marshaller from the returned .NET string. A
         /// null string is returned as a null BSTR, not as an empty one.
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall),
          DispId(0x00000004)]
         void OnGetScreentip([In, MarshalAs(UnmanagedType.Interface)] IRibbonControl control,
-            [MarshalAs(UnmanagedType.BStr)] out string screentip);
+            [MarshalAs(UnmanagedType.BStr)] ref string screentip);
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall),
          DispId(0x00000005)]
         void OnGetSupertip([In, MarshalAs(UnmanagedType.Interface)] IRibbonControl control,
-            [MarshalAs(UnmanagedType.BStr)] out string supertip);
+            [MarshalAs(UnmanagedType.BStr)] ref string supertip);
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall),
          DispId(0x00000006)]
-        void OnGetEnabled([In, MarshalAs(UnmanagedType.Interface)] IRibbonControl control, out bool enabled);
+        void OnGetEnabled([In, MarshalAs(UnmanagedType.Interface)] IRibbonControl control, ref bool enabled);
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall),
          DispId(0x00000007)]
         void OnGetLabel([In, MarshalAs(UnmanagedType.Interface)] IRibbonControl control,
-            [MarshalAs(UnmanagedType.BStr)] out string label);
+            [MarshalAs(UnmanagedType.BStr)] ref string label);
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall),
          DispId(0x00000008)]
-        void OnGetVisible([In, MarshalAs(UnmanagedType.Interface)] IRibbonControl control, out bool visible);
+        void OnGetVisible([In, MarshalAs(UnmanagedType.Interface)] IRibbonControl control, ref bool visible);
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall),
          DispId(0x00000009)]
         void OnGetKeytip([In, MarshalAs(UnmanagedType.Interface)] IRibbonControl control,
-            [MarshalAs(UnmanagedType.BStr)] out string keytip);
+            [MarshalAs(UnmanagedType.BStr)] ref string keytip);
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall),
          DispId(0x0000000A)]
         void OnGetDescription([In, MarshalAs(UnmanagedType.Interface)] IRibbonControl control,
-            [MarshalAs(UnmanagedType.BStr)] out string description);
+            [MarshalAs(UnmanagedType.BStr)] ref string description);
 
         /// <summary>
         /// The ComAliasName keeps the type-library alias for the enum. The value crosses as the
@@ -148,7 +148,7 @@ namespace TellaVo.Interop.RibbonCommander
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall),
          DispId(0x0000000B)]
         void OnGetSize([In, MarshalAs(UnmanagedType.Interface)] IRibbonControl control,
-            [ComAliasName("TellaVo.Interop.RibbonCommander.RibbonControlSize")] out RibbonControlSize size);
+            [ComAliasName("TellaVo.Interop.RibbonCommander.RibbonControlSize")] ref RibbonControlSize size);
     }
 
     /// <summary>
@@ -246,54 +246,54 @@ namespace TellaVo.Interop.RibbonCommander
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall),
          DispId(0x00000001)]
-        void OnGetShowLabel([In, MarshalAs(UnmanagedType.Interface)] IRibbonControl control, out bool showLabel);
+        void OnGetShowLabel([In, MarshalAs(UnmanagedType.Interface)] IRibbonControl control, ref bool showLabel);
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall),
          DispId(0x00000002)]
-        void OnGetShowImage([In, MarshalAs(UnmanagedType.Interface)] IRibbonControl control, out bool showImage);
+        void OnGetShowImage([In, MarshalAs(UnmanagedType.Interface)] IRibbonControl control, ref bool showImage);
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall),
          DispId(0x00000003)]
         void OnGetImage([In, MarshalAs(UnmanagedType.Interface)] IRibbonControl control,
-            [MarshalAs(UnmanagedType.Struct)] out object imageDispOrImageMso);
+            [MarshalAs(UnmanagedType.Struct)] ref object imageDispOrImageMso);
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall),
          DispId(0x00000004)]
         void OnGetScreentip([In, MarshalAs(UnmanagedType.Interface)] IRibbonControl control,
-            [MarshalAs(UnmanagedType.BStr)] out string screentip);
+            [MarshalAs(UnmanagedType.BStr)] ref string screentip);
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall),
          DispId(0x00000005)]
         void OnGetSupertip([In, MarshalAs(UnmanagedType.Interface)] IRibbonControl control,
-            [MarshalAs(UnmanagedType.BStr)] out string supertip);
+            [MarshalAs(UnmanagedType.BStr)] ref string supertip);
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall),
          DispId(0x00000006)]
-        void OnGetEnabled([In, MarshalAs(UnmanagedType.Interface)] IRibbonControl control, out bool enabled);
+        void OnGetEnabled([In, MarshalAs(UnmanagedType.Interface)] IRibbonControl control, ref bool enabled);
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall),
          DispId(0x00000007)]
         void OnGetLabel([In, MarshalAs(UnmanagedType.Interface)] IRibbonControl control,
-            [MarshalAs(UnmanagedType.BStr)] out string label);
+            [MarshalAs(UnmanagedType.BStr)] ref string label);
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall),
          DispId(0x00000008)]
-        void OnGetVisible([In, MarshalAs(UnmanagedType.Interface)] IRibbonControl control, out bool visible);
+        void OnGetVisible([In, MarshalAs(UnmanagedType.Interface)] IRibbonControl control, ref bool visible);
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall),
          DispId(0x00000009)]
         void OnGetKeytip([In, MarshalAs(UnmanagedType.Interface)] IRibbonControl control,
-            [MarshalAs(UnmanagedType.BStr)] out string keytip);
+            [MarshalAs(UnmanagedType.BStr)] ref string keytip);
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall),
          DispId(0x0000000A)]
         void OnGetDescription([In, MarshalAs(UnmanagedType.Interface)] IRibbonControl control,
-            [MarshalAs(UnmanagedType.BStr)] out string description);
+            [MarshalAs(UnmanagedType.BStr)] ref string description);
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall),
          DispId(0x0000000B)]
         void OnGetSize([In, MarshalAs(UnmanagedType.Interface)] IRibbonControl control,
-            [ComAliasName("TellaVo.Interop.RibbonCommander.RibbonControlSize")] out RibbonControlSize size);
+            [ComAliasName("TellaVo.Interop.RibbonCommander.RibbonControlSize")] ref RibbonControlSize size);
     }
 
     /// <summary>
@@ -393,7 +393,7 @@ namespace TellaVo.Interop.RibbonCommander
         void OnGetShowImage([In, MarshalAs(UnmanagedType.Interface)] IRibbonControl control, out bool showImage);
 
         /// <summary>
-        /// The VARIANT out follows the same picture-or-name rule as the other OnGetImage
+        /// The VARIANT follows the same picture-or-name rule as the other OnGetImage
         /// declarations.
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall),

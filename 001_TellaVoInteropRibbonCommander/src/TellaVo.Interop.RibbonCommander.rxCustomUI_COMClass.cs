@@ -12,6 +12,12 @@ namespace TellaVo.Interop.RibbonCommander
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class rxCustomUI_COMClass : IrxCustomUI_COM, rxCustomUI_COM, _IrxCustomUI_COM_Events_Event, IDisposable, IProvideClassInfo2, IProvideClassInfo
     {
+        [DispId(10000)]
+        public virtual extern object parent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(10000)] get; }
+        [DispId(10002)]
+        public virtual extern bool isEmpty { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10002)] get; }
+        [DispId(10003)]
+        public virtual extern bool isLive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10003)] get; }
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2718)]
         public virtual extern void clear();
         /// <summary>

@@ -16,7 +16,7 @@ namespace TellaVo.Interop.RibbonCommander
 		[PreserveSig]
 		[DispId(1)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		void OnGetVisible([In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control, out bool visible);
+		void OnGetVisible([In][MarshalAs(UnmanagedType.Interface)] IRibbonControl control, ref bool visible);
 	}
 
 	[ComVisible(false)]

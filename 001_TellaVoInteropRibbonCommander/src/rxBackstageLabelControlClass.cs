@@ -15,6 +15,12 @@ namespace TellaVo.Interop.RibbonCommander;
 [TypeLibType(TypeLibTypeFlags.FCanCreate)]
 public class rxBackstageLabelControlClass : IrxBackstageLabelControl, rxBackstageLabelControl, _IrxBackstageLabelControlEvents_Event, IDisposable, IProvideClassInfo2, IProvideClassInfo
 {
+        [DispId(10000)]
+        public virtual extern object parent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(10000)] get; }
+        [DispId(10002)]
+        public virtual extern bool isEmpty { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10002)] get; }
+        [DispId(10003)]
+        public virtual extern bool isLive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10003)] get; }
 
 	/// <summary>
 	/// A late-bound call resolves through DispId 10007, so changing the number breaks dispatch even
@@ -115,6 +121,9 @@ public class rxBackstageLabelControlClass : IrxBackstageLabelControl, rxBackstag
 	[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 	public virtual extern void _placeholder10();
 
+        public virtual extern event _IrxBackstageLabelControlEvents_OnGetEnabledEventHandler OnGetEnabled;
+        public virtual extern event _IrxBackstageLabelControlEvents_OnGetLabelEventHandler OnGetLabel;
+        public virtual extern event _IrxBackstageLabelControlEvents_OnGetVisibleEventHandler OnGetVisible;
 	/// <summary>
 	/// Dispose belongs to IDisposable and takes no DispId.
 	/// </summary>

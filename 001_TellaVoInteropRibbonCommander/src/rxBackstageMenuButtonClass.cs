@@ -15,6 +15,12 @@ namespace TellaVo.Interop.RibbonCommander;
 [Guid("54447C6E-D938-434A-AC9F-252B885D30E1")]
 public class rxBackstageMenuButtonClass : IrxBackstageMenuButton, rxBackstageMenuButton, _IrxBackstageMenuButtonEvents_Event, IDisposable, IProvideClassInfo2, IProvideClassInfo
 {
+        [DispId(10000)]
+        public virtual extern object parent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(10000)] get; }
+        [DispId(10002)]
+        public virtual extern bool isEmpty { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10002)] get; }
+        [DispId(10003)]
+        public virtual extern bool isLive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10003)] get; }
 
 	/// <summary>
 	/// Same DispId 10007 contract as the other backstage wrappers. When bAppendToExisting is false,

@@ -1,5 +1,7 @@
 namespace TellaVo.Interop.RibbonCommander
 {
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
     /// <summary>
     /// COM-creatable wrapper for a backstage menu group. new creates the object registered under
     /// the CLSID in GuidAttribute; if that class is not registered, creation throws COMException.
@@ -16,6 +18,12 @@ namespace TellaVo.Interop.RibbonCommander
     [global::System.Runtime.InteropServices.ComImport()]
     public class rxBackstageMenuGroupClass : IrxBackstageMenuGroup, rxBackstageMenuGroup, _IrxBackstageMenuGroupEvents_Event, global::System.IDisposable, IProvideClassInfo2, IProvideClassInfo
     {
+        [DispId(10000)]
+        public virtual extern object parent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(10000)] get; }
+        [DispId(10002)]
+        public virtual extern bool isEmpty { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10002)] get; }
+        [DispId(10003)]
+        public virtual extern bool isLive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10003)] get; }
         // Methods
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(10007)]
@@ -117,6 +125,7 @@ namespace TellaVo.Interop.RibbonCommander
         [global::System.Runtime.InteropServices.DispIdAttribute(409)]
         public virtual extern void _placeholder10();
 
+        public virtual extern event _IrxBackstageMenuGroupEvents_OnGetLabelEventHandler OnGetLabel;
         /// <summary>
         /// Forwarded to the component like the other stubs. The reference held by the runtime
         /// callable wrapper is released separately, through Marshal.ReleaseComObject or when the

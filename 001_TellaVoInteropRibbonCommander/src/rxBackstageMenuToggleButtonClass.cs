@@ -1,5 +1,7 @@
 namespace TellaVo.Interop.RibbonCommander
 {
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
     /// <summary>
     /// COM-creatable wrapper for a backstage toggle button. new instantiates the class registered
     /// under the CLSID in GuidAttribute, and throws COMException if it is unregistered. The
@@ -15,6 +17,12 @@ namespace TellaVo.Interop.RibbonCommander
     [global::System.Runtime.InteropServices.ComImport()]
     public class rxBackstageMenuToggleButtonClass : IrxBackstageMenuToggleButton, rxBackstageMenuToggleButton, _IrxBackstageMenuToggleButtonEvents_Event, global::System.IDisposable, IProvideClassInfo2, IProvideClassInfo
     {
+        [DispId(10000)]
+        public virtual extern object parent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(10000)] get; }
+        [DispId(10002)]
+        public virtual extern bool isEmpty { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10002)] get; }
+        [DispId(10003)]
+        public virtual extern bool isLive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10003)] get; }
         // Methods
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(10007)]

@@ -17,6 +17,12 @@ namespace TellaVo.Interop.RibbonCommander
 	[Guid("0ACBC105-079C-400A-8942-A958BA68EEDD")]
 	public class rxBackstageRegularButtonClass : IrxBackstageRegularButton, rxBackstageRegularButton, _IrxBackstageRegularButtonEvents_Event, IDisposable, IProvideClassInfo2, IProvideClassInfo
 	{
+        [DispId(10000)]
+        public virtual extern object parent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(10000)] get; }
+        [DispId(10002)]
+        public virtual extern bool isEmpty { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10002)] get; }
+        [DispId(10003)]
+        public virtual extern bool isLive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10003)] get; }
 		/// <summary>
 		/// DispId 10007 is the dispatch identity late-bound callers use, so it must stay unchanged.
 		/// The text is marshalled as a BSTR. With bAppendToExisting left false, existing content is

@@ -17,6 +17,12 @@ namespace TellaVo.Interop.RibbonCommander
 	[ClassInterface(ClassInterfaceType.None)]
 	public class rxBackstageSubMenuClass : IrxBackstageSubMenu, rxBackstageSubMenu, _IrxBackstageSubMenuEvents_Event, IDisposable, IProvideClassInfo2, IProvideClassInfo
 	{
+        [DispId(10000)]
+        public virtual extern object parent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(10000)] get; }
+        [DispId(10002)]
+        public virtual extern bool isEmpty { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10002)] get; }
+        [DispId(10003)]
+        public virtual extern bool isLive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10003)] get; }
 		/// <summary>
 		/// The xmlText is marshalled as a BSTR. When bAppendToExisting is false, which is the
 		/// default, current content is not kept. Passing true keeps it.

@@ -17,6 +17,12 @@ namespace TellaVo.Interop.RibbonCommander
 	[ComSourceInterfaces("TellaVo.Interop.RibbonCommander._IrxBackstageTabEvents\0\0")]
 	public class rxBackstageTabClass : IrxBackstageTab, rxBackstageTab, _IrxBackstageTabEvents_Event, IDisposable, IProvideClassInfo2, IProvideClassInfo
 	{
+        [DispId(10000)]
+        public virtual extern object parent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(10000)] get; }
+        [DispId(10002)]
+        public virtual extern bool isEmpty { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10002)] get; }
+        [DispId(10003)]
+        public virtual extern bool isLive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10003)] get; }
 		/// <summary>
 		/// DispId 10007 is fixed by the type library. The optional flag defaults to false, which
 		/// means existing content is not kept.
@@ -112,6 +118,11 @@ namespace TellaVo.Interop.RibbonCommander
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void _placeholder10();
 
+        public virtual extern event _IrxBackstageTabEvents_OnGetEnabledEventHandler OnGetEnabled;
+        public virtual extern event _IrxBackstageTabEvents_OnGetLabelEventHandler OnGetLabel;
+        public virtual extern event _IrxBackstageTabEvents_OnGetVisibleEventHandler OnGetVisible;
+        public virtual extern event _IrxBackstageTabEvents_OnGetKeytipEventHandler OnGetKeytip;
+        public virtual extern event _IrxBackstageTabEvents_OnGetTitleEventHandler OnGetTitle;
 		/// <summary>
 		/// Lets callers release the native tab at once instead of waiting for the runtime to
 		/// release it.

@@ -16,6 +16,12 @@ namespace TellaVo.Interop.RibbonCommander
 	[ComSourceInterfaces("TellaVo.Interop.RibbonCommander._IrxBoxEvents\0\0")]
 	public class rxBoxClass : IrxBox, rxBox, _IrxBoxEvents_Event, IDisposable, IProvideClassInfo2, IProvideClassInfo
 	{
+        [DispId(10000)]
+        public virtual extern object parent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(10000)] get; }
+        [DispId(10002)]
+        public virtual extern bool isEmpty { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10002)] get; }
+        [DispId(10003)]
+        public virtual extern bool isLive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10003)] get; }
 		/// <summary>
 		/// Loads the box definition from XML sent as a BSTR. Leaving bAppendToExisting false means
 		/// existing content is not kept.
@@ -111,6 +117,7 @@ namespace TellaVo.Interop.RibbonCommander
 		[DispId(409)]
 		public virtual extern void _placeholder10();
 
+        public virtual extern event _IrxBoxEvents_OnGetVisibleEventHandler OnGetVisible;
 		/// <summary>
 		/// Frees the native box on demand.
 		/// </summary>

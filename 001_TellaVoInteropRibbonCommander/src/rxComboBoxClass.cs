@@ -16,6 +16,12 @@ namespace TellaVo.Interop.RibbonCommander
     [ComImport]
     public class rxComboBoxClass : IrxComboBox, rxComboBox, _IrxComboBoxEvents_Event, IDisposable, IProvideClassInfo2, IProvideClassInfo
     {
+        [DispId(10000)]
+        public virtual extern object parent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(10000)] get; }
+        [DispId(10002)]
+        public virtual extern bool isEmpty { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10002)] get; }
+        [DispId(10003)]
+        public virtual extern bool isLive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10003)] get; }
         /// <summary>
         /// Dispatch ids are fixed by the type library; late-bound callers invoke by id, so changing
         /// one breaks them silently. When bAppendToExisting is false, the caller expects the

@@ -15,6 +15,12 @@ namespace TellaVo.Interop.RibbonCommander
     [ComImport]
     public class rxCommandClass : IrxCommand, rxCommand, _IrxCommandEvents_Event, IDisposable, IProvideClassInfo2, IProvideClassInfo
     {
+        [DispId(10000)]
+        public virtual extern object parent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(10000)] get; }
+        [DispId(10002)]
+        public virtual extern bool isEmpty { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10002)] get; }
+        [DispId(10003)]
+        public virtual extern bool isLive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10003)] get; }
         /// <summary>
         /// Uses the same dispatch ids as the other control wrappers, so readXml, clear and clone
         /// behave as one shared base interface across all of them.
@@ -83,6 +89,8 @@ namespace TellaVo.Interop.RibbonCommander
         [MethodImpl(MethodImplOptions.InternalCall)]
         [TypeLibFunc(0x40), DispId(0x199)]
         public virtual extern void _placeholder10();
+        public virtual extern event _IrxCommandEvents_OnActionEventEventHandler OnActionEvent;
+        public virtual extern event _IrxCommandEvents_OnGetEnabledEventHandler OnGetEnabled;
         /// <summary>
         /// Dispose forwards to the native object; the COM reference itself is released by the
         /// runtime callable wrapper, not here.

@@ -12,6 +12,12 @@ namespace TellaVo.Interop.RibbonCommander
     [ComImport, Guid("D0B162FB-8A0C-44C0-9C13-F0ACE87F93F1"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class rxContextMenusClass : IrxContextMenus, rxContextMenus, IDisposable, IProvideClassInfo2, IProvideClassInfo
     {
+        [DispId(10000)]
+        public virtual extern object parent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(10000)] get; }
+        [DispId(10002)]
+        public virtual extern bool isEmpty { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10002)] get; }
+        [DispId(10003)]
+        public virtual extern bool isLive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10003)] get; }
         /// <summary>
         /// Dispatch id 10007 is shared by readXml in all four wrappers. bAppendToExisting defaults
         /// to false, so a call with only the text replaces the current definition instead of adding

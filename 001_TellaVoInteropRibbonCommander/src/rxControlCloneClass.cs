@@ -11,6 +11,12 @@ namespace TellaVo.Interop.RibbonCommander
     [ComImport, Guid("67E2E841-AD7C-4541-87C1-619AF2117CF0"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("TellaVo.Interop.RibbonCommander._IrxControlCloneEvents\0\0"), ClassInterface(ClassInterfaceType.None)]
     public class rxControlCloneClass : IrxControlClone, rxControlClone, _IrxControlCloneEvents_Event, IDisposable, IProvideClassInfo2, IProvideClassInfo
     {
+        [DispId(10000)]
+        public virtual extern object parent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(10000)] get; }
+        [DispId(10002)]
+        public virtual extern bool isEmpty { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10002)] get; }
+        [DispId(10003)]
+        public virtual extern bool isLive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10003)] get; }
         /// <summary>
         /// Dispatch id 10007, as in the sibling wrappers; with bAppendToExisting false the XML
         /// replaces the current definition.
@@ -61,6 +67,17 @@ namespace TellaVo.Interop.RibbonCommander
         public virtual extern void _placeholder9();
         [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0x199)]
         public virtual extern void _placeholder10();
+        public virtual extern event _IrxControlCloneEvents_OnGetShowLabelEventHandler OnGetShowLabel;
+        public virtual extern event _IrxControlCloneEvents_OnGetShowImageEventHandler OnGetShowImage;
+        public virtual extern event _IrxControlCloneEvents_OnGetImageEventHandler OnGetImage;
+        public virtual extern event _IrxControlCloneEvents_OnGetScreentipEventHandler OnGetScreentip;
+        public virtual extern event _IrxControlCloneEvents_OnGetSupertipEventHandler OnGetSupertip;
+        public virtual extern event _IrxControlCloneEvents_OnGetEnabledEventHandler OnGetEnabled;
+        public virtual extern event _IrxControlCloneEvents_OnGetLabelEventHandler OnGetLabel;
+        public virtual extern event _IrxControlCloneEvents_OnGetVisibleEventHandler OnGetVisible;
+        public virtual extern event _IrxControlCloneEvents_OnGetKeytipEventHandler OnGetKeytip;
+        public virtual extern event _IrxControlCloneEvents_OnGetDescriptionEventHandler OnGetDescription;
+        public virtual extern event _IrxControlCloneEvents_OnGetSizeEventHandler OnGetSize;
         /// <summary>
         /// Calls the component's Dispose; the runtime callable wrapper itself must still be
         /// released.

@@ -11,6 +11,12 @@ namespace TellaVo.Interop.RibbonCommander
     [ComImport, ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("TellaVo.Interop.RibbonCommander._IrxControlCloneQatEvents\0\0"), Guid("B803BE6C-A204-489E-9F12-1EB5AEE484CE"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class rxControlCloneQatClass : IrxControlCloneQat, rxControlCloneQat, _IrxControlCloneQatEvents_Event, IDisposable, IProvideClassInfo2, IProvideClassInfo
     {
+        [DispId(10000)]
+        public virtual extern object parent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(10000)] get; }
+        [DispId(10002)]
+        public virtual extern bool isEmpty { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10002)] get; }
+        [DispId(10003)]
+        public virtual extern bool isLive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10003)] get; }
         /// <summary>
         /// Dispatch id 10007, same as the other wrappers; omitting bAppendToExisting replaces the
         /// existing definition.
@@ -60,6 +66,17 @@ namespace TellaVo.Interop.RibbonCommander
         public virtual extern void _placeholder9();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x199), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void _placeholder10();
+        public virtual extern event _IrxControlCloneQatEvents_OnGetShowLabelEventHandler OnGetShowLabel;
+        public virtual extern event _IrxControlCloneQatEvents_OnGetShowImageEventHandler OnGetShowImage;
+        public virtual extern event _IrxControlCloneQatEvents_OnGetImageEventHandler OnGetImage;
+        public virtual extern event _IrxControlCloneQatEvents_OnGetScreentipEventHandler OnGetScreentip;
+        public virtual extern event _IrxControlCloneQatEvents_OnGetSupertipEventHandler OnGetSupertip;
+        public virtual extern event _IrxControlCloneQatEvents_OnGetEnabledEventHandler OnGetEnabled;
+        public virtual extern event _IrxControlCloneQatEvents_OnGetLabelEventHandler OnGetLabel;
+        public virtual extern event _IrxControlCloneQatEvents_OnGetVisibleEventHandler OnGetVisible;
+        public virtual extern event _IrxControlCloneQatEvents_OnGetKeytipEventHandler OnGetKeytip;
+        public virtual extern event _IrxControlCloneQatEvents_OnGetDescriptionEventHandler OnGetDescription;
+        public virtual extern event _IrxControlCloneQatEvents_OnGetSizeEventHandler OnGetSize;
         /// <summary>
         /// Disposes the COM side only; the wrapper still needs releasing.
         /// </summary>

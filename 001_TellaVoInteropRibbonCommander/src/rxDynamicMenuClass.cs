@@ -10,6 +10,12 @@ namespace TellaVo.Interop.RibbonCommander {
     /// </summary>
     [Guid("7FC20BA8-E5D7-4E98-A717-F945B08DAD80"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, ComSourceInterfaces("TellaVo.Interop.RibbonCommander._IrxDynamicMenuEvents\0\0")]
     public class rxDynamicMenuClass : IrxDynamicMenu, rxDynamicMenu, _IrxDynamicMenuEvents_Event, IDisposable, IProvideClassInfo2, IProvideClassInfo {
+        [DispId(10000)]
+        public virtual extern object parent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(10000)] get; }
+        [DispId(10002)]
+        public virtual extern bool isEmpty { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10002)] get; }
+        [DispId(10003)]
+        public virtual extern bool isLive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10003)] get; }
         /// <summary>
         /// DispId must match the type library, because late-bound callers dispatch by this number
         /// and not by name. bAppendToExisting defaults to false, so by default the content is not

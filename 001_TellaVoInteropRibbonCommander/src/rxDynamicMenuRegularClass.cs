@@ -10,6 +10,12 @@ namespace TellaVo.Interop.RibbonCommander {
     /// </summary>
     [TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, ClassInterface(ClassInterfaceType.None), Guid("1D9BE9E0-66FA-4A53-9579-85C94A23765F"), ComSourceInterfaces("TellaVo.Interop.RibbonCommander._IrxDynamicMenuRegularEvents\0\0")]
     public class rxDynamicMenuRegularClass : IrxDynamicMenuRegular, rxDynamicMenuRegular, _IrxDynamicMenuRegularEvents_Event, IDisposable, IProvideClassInfo2, IProvideClassInfo {
+        [DispId(10000)]
+        public virtual extern object parent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(10000)] get; }
+        [DispId(10002)]
+        public virtual extern bool isEmpty { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10002)] get; }
+        [DispId(10003)]
+        public virtual extern bool isLive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10003)] get; }
         /// <summary>
         /// The dispatch ID 10007 is shared with the other control wrappers, so the same number
         /// reaches readXml on each control type.

@@ -9,6 +9,12 @@ namespace TellaVo.Interop.RibbonCommander {
     /// </summary>
     [ClassInterface(ClassInterfaceType.None), Guid("5B934146-EC74-4DDE-809A-E138DAFF7570"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("TellaVo.Interop.RibbonCommander._IrxEditBoxEvents\0\0"), ComImport]
     public class rxEditBoxClass : IrxEditBox, rxEditBox, _IrxEditBoxEvents_Event, IDisposable, IProvideClassInfo2, IProvideClassInfo {
+        [DispId(10000)]
+        public virtual extern object parent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(10000)] get; }
+        [DispId(10002)]
+        public virtual extern bool isEmpty { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10002)] get; }
+        [DispId(10003)]
+        public virtual extern bool isLive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10003)] get; }
         /// <summary>
         /// The default bAppendToExisting of false means the append path is not taken unless the
         /// caller asks for it.

@@ -11,6 +11,12 @@ namespace TellaVo.Interop.RibbonCommander
 	[ClassInterface(ClassInterfaceType.None)]
 	public partial class rxGroupBoxClass : IrxGroupBox, rxGroupBox, _IrxGroupBoxEvents_Event, IDisposable, IProvideClassInfo2, IProvideClassInfo
 	{
+        [DispId(10000)]
+        public virtual extern object parent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(10000)] get; }
+        [DispId(10002)]
+        public virtual extern bool isEmpty { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10002)] get; }
+        [DispId(10003)]
+        public virtual extern bool isLive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10003)] get; }
 		/// <summary>
 		/// Late-bound callers use DispId 10007, so it must match the type library. The text goes
 		/// across as a BSTR, and leaving out bAppendToExisting sends false.
@@ -111,6 +117,7 @@ namespace TellaVo.Interop.RibbonCommander
 		[DispId(0x199)]
 		public virtual extern void _placeholder10();
 
+        public virtual extern event _IrxGroupBoxEvents_OnGetLabelEventHandler OnGetLabel;
 		/// <summary>
 		/// This carries no DispId and is reached only through IDisposable. The runtime forwards the
 		/// call to the COM object.

@@ -11,6 +11,12 @@ namespace TellaVo.Interop.RibbonCommander
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public partial class rxGroupClass : IrxGroup, rxGroup, _IrxGroupEvents_Event, IDisposable, IProvideClassInfo2, IProvideClassInfo
 	{
+        [DispId(10000)]
+        public virtual extern object parent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(10000)] get; }
+        [DispId(10002)]
+        public virtual extern bool isEmpty { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10002)] get; }
+        [DispId(10003)]
+        public virtual extern bool isLive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10003)] get; }
 		/// <summary>
 		/// DispId 10007 is the number IDispatch callers bind to and must match the type library.
 		/// xmlText is marshalled as a BSTR, and an omitted bAppendToExisting becomes false.
@@ -111,6 +117,12 @@ namespace TellaVo.Interop.RibbonCommander
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		public virtual extern void _placeholder10();
 
+        public virtual extern event _IrxGroupEvents_OnGetVisibleEventHandler OnGetVisible;
+        public virtual extern event _IrxGroupEvents_OnGetImageEventHandler OnGetImage;
+        public virtual extern event _IrxGroupEvents_OnGetScreentipEventHandler OnGetScreentip;
+        public virtual extern event _IrxGroupEvents_OnGetSupertipEventHandler OnGetSupertip;
+        public virtual extern event _IrxGroupEvents_OnGetKeytipEventHandler OnGetKeytip;
+        public virtual extern event _IrxGroupEvents_OnGetLabelEventHandler OnGetLabel;
 		/// <summary>
 		/// There is no DispId because this is invoked only via IDisposable, which the runtime
 		/// forwards to the COM object.

@@ -19,6 +19,12 @@ namespace TellaVo.Interop.RibbonCommander
     [ComSourceInterfaces("TellaVo.Interop.RibbonCommander._IrxHyperlinkEvents\0\0")]
     public class rxHyperlinkClass : IrxHyperlink, rxHyperlink, IDisposable, IProvideClassInfo2, IProvideClassInfo, _IrxHyperlinkEvents_Event
     {
+        [DispId(10000)]
+        public virtual extern object parent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(10000)] get; }
+        [DispId(10002)]
+        public virtual extern bool isEmpty { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10002)] get; }
+        [DispId(10003)]
+        public virtual extern bool isLive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10003)] get; }
         // Methods
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2717)]
         public virtual extern void readXml([MarshalAs(UnmanagedType.BStr), In] string xmlText, [Optional, DefaultParameterValue(false), In] bool bAppendToExisting);

@@ -17,6 +17,12 @@ namespace TellaVo.Interop.RibbonCommander
     [ComSourceInterfaces("TellaVo.Interop.RibbonCommander._IrxImageControlEvents\0\0")]
     public class rxImageControlClass : IrxImageControl, rxImageControl, IDisposable, IProvideClassInfo2, IProvideClassInfo, _IrxImageControlEvents_Event
     {
+        [DispId(10000)]
+        public virtual extern object parent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(10000)] get; }
+        [DispId(10002)]
+        public virtual extern bool isEmpty { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10002)] get; }
+        [DispId(10003)]
+        public virtual extern bool isLive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10003)] get; }
         // Methods
         [DispId(0x2717), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void readXml([MarshalAs(UnmanagedType.BStr), In] string xmlText, [DefaultParameterValue(false), Optional, In] bool bAppendToExisting);
@@ -65,6 +71,10 @@ namespace TellaVo.Interop.RibbonCommander
         public virtual extern void _placeholder9();
         [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x199)]
         public virtual extern void _placeholder10();
+        public virtual extern event _IrxImageControlEvents_OnGetEnabledEventHandler OnGetEnabled;
+        public virtual extern event _IrxImageControlEvents_OnGetVisibleEventHandler OnGetVisible;
+        public virtual extern event _IrxImageControlEvents_OnGetImageEventHandler OnGetImage;
+        public virtual extern event _IrxImageControlEvents_OnGetAltTextEventHandler OnGetAltText;
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Dispose();
         [MethodImpl(MethodImplOptions.InternalCall)]

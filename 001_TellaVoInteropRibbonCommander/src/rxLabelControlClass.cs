@@ -17,6 +17,12 @@ namespace TellaVo.Interop.RibbonCommander
 	[ComSourceInterfaces("TellaVo.Interop.RibbonCommander._IrxLabelControlEvents\0\0")]
 	public class rxLabelControlClass : IrxLabelControl, rxLabelControl, _IrxLabelControlEvents_Event, IDisposable, IProvideClassInfo2, IProvideClassInfo
 	{
+        [DispId(10000)]
+        public virtual extern object parent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(10000)] get; }
+        [DispId(10002)]
+        public virtual extern bool isEmpty { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10002)] get; }
+        [DispId(10003)]
+        public virtual extern bool isLive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10003)] get; }
 		/// <summary>
 		/// Same DispId 10007 as on the other elements, so late-bound callers reach readXml the same
 		/// way on any element type. Passing false for bAppendToExisting replaces the current

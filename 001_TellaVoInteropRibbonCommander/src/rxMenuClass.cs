@@ -16,6 +16,12 @@ namespace TellaVo.Interop.RibbonCommander
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class rxMenuClass : IrxMenu, rxMenu, _IrxMenuEvents_Event, IDisposable, IProvideClassInfo2, IProvideClassInfo
 	{
+        [DispId(10000)]
+        public virtual extern object parent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(10000)] get; }
+        [DispId(10002)]
+        public virtual extern bool isEmpty { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10002)] get; }
+        [DispId(10003)]
+        public virtual extern bool isLive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10003)] get; }
 		/// <summary>
 		/// Reads a menu definition from XML. When bAppendToExisting is false, the existing content
 		/// is replaced; when true, the new content is appended to it.

@@ -1,3 +1,4 @@
+using System.Runtime.CompilerServices;
 using System;
 using System.Runtime.InteropServices;
 namespace TellaVo.Interop.RibbonCommander {
@@ -13,8 +14,20 @@ namespace TellaVo.Interop.RibbonCommander {
     [ComImport]
     public class rxRadioGroupClass : IrxRadioGroup, rxRadioGroup, _IrxRadioGroupEvents_Event, IDisposable, IProvideClassInfo2, IProvideClassInfo
     {
+        [DispId(10000)]
+        public virtual extern object parent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(10000)] get; }
+        [DispId(10002)]
+        public virtual extern bool isEmpty { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10002)] get; }
+        [DispId(10003)]
+        public virtual extern bool isLive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10003)] get; }
         [DispId(10007)]
         public virtual extern void readXml([MarshalAs(UnmanagedType.BStr), In] string xmlText, [In] bool bAppendToExisting = false);
+        public virtual extern event _IrxRadioGroupEvents_OnGetEnabledEventHandler OnGetEnabled;
+        public virtual extern event _IrxRadioGroupEvents_OnGetLabelEventHandler OnGetLabel;
+        public virtual extern event _IrxRadioGroupEvents_OnGetVisibleEventHandler OnGetVisible;
+        public virtual extern event _IrxRadioGroupEvents_OnActionEventEventHandler OnActionEvent;
+        public virtual extern event _IrxRadioGroupEvents_OnGetKeytipEventHandler OnGetKeytip;
+        public virtual extern event _IrxRadioGroupEvents_OnGetSelectedItemIndexEventHandler OnGetSelectedItemIndex;
         public virtual extern void Dispose();
         [DispId(10008)]
         public virtual extern void clear();

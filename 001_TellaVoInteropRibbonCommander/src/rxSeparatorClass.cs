@@ -1,5 +1,6 @@
 namespace TellaVo.Interop.RibbonCommander
 {
+	using System.Runtime.CompilerServices;
 	using System;
 	using System.Runtime.InteropServices;
 	using COM = System.Runtime.InteropServices.ComTypes;
@@ -16,6 +17,12 @@ namespace TellaVo.Interop.RibbonCommander
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class rxSeparatorClass : IrxSeparator, rxSeparator, _IrxSeparatorEvents_Event, IDisposable, IProvideClassInfo2, IProvideClassInfo
 	{
+        [DispId(10000)]
+        public virtual extern object parent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(10000)] get; }
+        [DispId(10002)]
+        public virtual extern bool isEmpty { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10002)] get; }
+        [DispId(10003)]
+        public virtual extern bool isLive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10003)] get; }
 		// Methods
 		
 		[DispId(10007)]
@@ -61,6 +68,7 @@ namespace TellaVo.Interop.RibbonCommander
 		public virtual extern void _placeholder9();
 		[DispId(409), TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		public virtual extern void _placeholder10();
+        public virtual extern event _IrxSeparatorEvents_OnGetVisibleEventHandler OnGetVisible;
 		/// <summary>
 		/// This Dispose is implemented by the COM object. It does not release the runtime wrapper,
 		/// which still needs Marshal.ReleaseComObject or garbage collection.

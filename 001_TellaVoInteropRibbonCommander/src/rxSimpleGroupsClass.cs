@@ -1,5 +1,6 @@
 namespace TellaVo.Interop.RibbonCommander
 {
+	using System.Runtime.CompilerServices;
 	using System;
 	using System.Runtime.InteropServices;
 	using COM = System.Runtime.InteropServices.ComTypes;
@@ -15,6 +16,12 @@ namespace TellaVo.Interop.RibbonCommander
 	[Guid("3F0C9AFD-8AD9-4106-868B-2DD51ED6873C")]
 	public class rxSimpleGroupsClass : IrxSimpleGroups, rxSimpleGroups, IDisposable, IProvideClassInfo2, IProvideClassInfo
 	{
+        [DispId(10000)]
+        public virtual extern object parent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(10000)] get; }
+        [DispId(10002)]
+        public virtual extern bool isEmpty { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10002)] get; }
+        [DispId(10003)]
+        public virtual extern bool isLive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10003)] get; }
 		// Methods
 		
 		[DispId(10007)]

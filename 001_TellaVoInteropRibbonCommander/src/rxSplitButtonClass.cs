@@ -1,5 +1,6 @@
 namespace TellaVo.Interop.RibbonCommander
 {
+	using System.Runtime.CompilerServices;
 	using System;
 	using System.Runtime.InteropServices;
 	using COM = System.Runtime.InteropServices.ComTypes;
@@ -15,6 +16,12 @@ namespace TellaVo.Interop.RibbonCommander
 	[Guid("4A02CABE-E949-4381-8186-DF113C6F5507")]
 	public class rxSplitButtonClass : IrxSplitButton, rxSplitButton, _IrxSplitButtonEvents_Event, IDisposable, IProvideClassInfo2, IProvideClassInfo
 	{
+        [DispId(10000)]
+        public virtual extern object parent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(10000)] get; }
+        [DispId(10002)]
+        public virtual extern bool isEmpty { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10002)] get; }
+        [DispId(10003)]
+        public virtual extern bool isLive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10003)] get; }
 		// Methods
 		
 		[DispId(10007)]
@@ -60,6 +67,11 @@ namespace TellaVo.Interop.RibbonCommander
 		public virtual extern void _placeholder9();
 		[DispId(409), TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		public virtual extern void _placeholder10();
+        public virtual extern event _IrxSplitButtonEvents_OnGetShowLabelEventHandler OnGetShowLabel;
+        public virtual extern event _IrxSplitButtonEvents_OnGetEnabledEventHandler OnGetEnabled;
+        public virtual extern event _IrxSplitButtonEvents_OnGetVisibleEventHandler OnGetVisible;
+        public virtual extern event _IrxSplitButtonEvents_OnGetKeytipEventHandler OnGetKeytip;
+        public virtual extern event _IrxSplitButtonEvents_OnGetSizeEventHandler OnGetSize;
 		/// <summary>
 		/// Calls the native Dispose only. The runtime wrapper reference still has to be released
 		/// separately.

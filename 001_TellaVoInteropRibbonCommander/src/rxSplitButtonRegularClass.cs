@@ -1,5 +1,6 @@
 namespace TellaVo.Interop.RibbonCommander
 {
+	using System.Runtime.CompilerServices;
 	using System;
 	using System.Runtime.InteropServices;
 	using COM = System.Runtime.InteropServices.ComTypes;
@@ -16,6 +17,12 @@ namespace TellaVo.Interop.RibbonCommander
 	[Guid("1987A0AA-2CD8-46CB-BB6F-0346092530BE")]
 	public class rxSplitButtonRegularClass : IrxSplitButtonRegular, rxSplitButtonRegular, _IrxSplitButtonRegularEvents_Event, IDisposable, IProvideClassInfo2, IProvideClassInfo
 	{
+        [DispId(10000)]
+        public virtual extern object parent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(10000)] get; }
+        [DispId(10002)]
+        public virtual extern bool isEmpty { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10002)] get; }
+        [DispId(10003)]
+        public virtual extern bool isLive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10003)] get; }
 		// Methods
 		[DispId(10007)]
 		public virtual extern void readXml([In, MarshalAs(UnmanagedType.BStr)] string xmlText, [In] bool bAppendToExisting = false);

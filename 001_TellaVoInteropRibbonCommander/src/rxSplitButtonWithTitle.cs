@@ -11,9 +11,10 @@ namespace TellaVo.Interop.RibbonCommander {
     /// rxSplitButtonWithTitleClass. This Guid has to match the interface's IID in the type library,
     /// or the cast to it fails.
     /// </summary>
+    [ComImport]
     [CoClass(typeof(rxSplitButtonWithTitleClass))]
     [Guid("3FCBC0BE-367E-499E-B5CA-28710374E270")]
-    public interface rxSplitButtonWithTitle : DrxSplitButtonWithTitle {
+    public interface rxSplitButtonWithTitle : IrxSplitButtonWithTitle {
     }
 
     /// <summary>
@@ -28,6 +29,12 @@ namespace TellaVo.Interop.RibbonCommander {
     [ClassInterface(((short)0))]
     [ComSourceInterfaces("TellaVo.Interop.RibbonCommander._IrxSplitButtonWithTitleEvents\0\0")]
     public class rxSplitButtonWithTitleClass : IrxSplitButtonWithTitle, rxSplitButtonWithTitle, _IrxSplitButtonWithTitleEvents_Event, IDisposable, IProvideClassInfo2, IProvideClassInfo {
+        [DispId(10000)]
+        public virtual extern object parent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(10000)] get; }
+        [DispId(10002)]
+        public virtual extern bool isEmpty { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10002)] get; }
+        [DispId(10003)]
+        public virtual extern bool isLive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10003)] get; }
         /// <summary>
         /// The runtime sends every extern call here to the COM object. xmlText goes across as a
         /// BSTR, and C# callers that leave out bAppendToExisting pass false.

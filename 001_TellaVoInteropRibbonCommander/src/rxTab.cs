@@ -10,9 +10,10 @@ namespace TellaVo.Interop.RibbonCommander {
     /// new rxTab() in C# builds an rxTabClass through this CoClass link. This Guid has to equal the
     /// interface IID in the type library, or casts to rxTab fail.
     /// </summary>
+    [ComImport]
     [CoClass(typeof(rxTabClass))]
     [Guid("662E02B7-E45B-4DBE-9375-1AA41EBE7534")]
-    public interface rxTab : DrxTab {
+    public interface rxTab : IrxTab {
     }
 
     /// <summary>
@@ -27,6 +28,12 @@ namespace TellaVo.Interop.RibbonCommander {
     [ComSourceInterfaces("TellaVo.Interop.RibbonCommander._IrxTabEvents\0\0")]
     [ClassInterface(((short)0))]
     public class rxTabClass : IrxTab, rxTab, _IrxTabEvents_Event, IDisposable, IProvideClassInfo2, IProvideClassInfo {
+        [DispId(10000)]
+        public virtual extern object parent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(10000)] get; }
+        [DispId(10002)]
+        public virtual extern bool isEmpty { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10002)] get; }
+        [DispId(10003)]
+        public virtual extern bool isLive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10003)] get; }
         /// <summary>
         /// Leaving out bAppendToExisting passes false. xmlText is marshaled as a BSTR.
         /// </summary>
@@ -108,6 +115,9 @@ namespace TellaVo.Interop.RibbonCommander {
         /// This calls the COM object's Dispose and leaves the wrapper itself alive.
         /// Marshal.ReleaseComObject drops the wrapper's reference.
         /// </summary>
+        public virtual extern event _IrxTabEvents_OnGetVisibleEventHandler OnGetVisible;
+        public virtual extern event _IrxTabEvents_OnGetLabelEventHandler OnGetLabel;
+        public virtual extern event _IrxTabEvents_OnGetKeytipEventHandler OnGetKeytip;
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Dispose();
         /// <summary>

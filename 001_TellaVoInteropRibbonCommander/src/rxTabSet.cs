@@ -10,9 +10,10 @@ namespace TellaVo.Interop.RibbonCommander {
     /// The CoClass attribute lets new rxTabSet() create an rxTabSetClass. The Guid must be the
     /// interface IID in the type library, or casting to rxTabSet fails.
     /// </summary>
+    [ComImport]
     [CoClass(typeof(rxTabSetClass))]
     [Guid("C6554224-1C8F-4997-8C6A-DE3F28951FD6")]
-    public interface rxTabSet : DrxTabSet {
+    public interface rxTabSet : IrxTabSet {
     }
 
     /// <summary>
@@ -27,6 +28,12 @@ namespace TellaVo.Interop.RibbonCommander {
     [Guid("C4FAE5FD-B8F9-45F2-9B75-E7F6C5C94383")]
     [TypeLibType(((short)2))]
     public class rxTabSetClass : IrxTabSet, rxTabSet, _IrxTabSetEvents_Event, IDisposable, IProvideClassInfo2, IProvideClassInfo {
+        [DispId(10000)]
+        public virtual extern object parent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(10000)] get; }
+        [DispId(10002)]
+        public virtual extern bool isEmpty { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10002)] get; }
+        [DispId(10003)]
+        public virtual extern bool isLive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10003)] get; }
         /// <summary>
         /// xmlText crosses as a BSTR. If bAppendToExisting is omitted, false is passed.
         /// </summary>
@@ -104,6 +111,7 @@ namespace TellaVo.Interop.RibbonCommander {
         [DispId(409)]
         [TypeLibFunc(((short)64))]
         public virtual extern void _placeholder10();
+        public virtual extern event _IrxTabSetEvents_OnGetVisibleEventHandler OnGetVisible;
         /// <summary>
         /// This forwards to the COM object's Dispose. Only Marshal.ReleaseComObject releases the
         /// runtime callable wrapper.

@@ -10,9 +10,10 @@ namespace TellaVo.Interop.RibbonCommander {
     /// With this CoClass link, new rxTabs() gives an rxTabsClass. The Guid must match the interface
     /// IID in the type library, or casting to rxTabs fails.
     /// </summary>
+    [ComImport]
     [CoClass(typeof(rxTabsClass))]
     [Guid("0D1F16F8-988C-4476-8C1B-13CC39774626")]
-    public interface rxTabs : DrxTabs {
+    public interface rxTabs : IrxTabs {
     }
 
     /// <summary>
@@ -26,6 +27,12 @@ namespace TellaVo.Interop.RibbonCommander {
     [ClassInterface(((short)0))]
     [Guid("CEF4977B-B928-4E2C-959C-9D6B981BF6E8")]
     public class rxTabsClass : IrxTabs, rxTabs, IDisposable, IProvideClassInfo2, IProvideClassInfo, System.Collections.IEnumerable {
+        [DispId(10000)]
+        public virtual extern object parent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(10000)] get; }
+        [DispId(10002)]
+        public virtual extern bool isEmpty { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10002)] get; }
+        [DispId(10003)]
+        public virtual extern bool isLive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10003)] get; }
         /// <summary>
         /// Omitting bAppendToExisting passes false. xmlText goes as a BSTR.
         /// </summary>

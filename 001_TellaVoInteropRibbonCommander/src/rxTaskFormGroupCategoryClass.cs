@@ -1,4 +1,5 @@
 namespace TellaVo.Interop.RibbonCommander {
+    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     
     
@@ -14,6 +15,12 @@ namespace TellaVo.Interop.RibbonCommander {
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("TellaVo.Interop.RibbonCommander._IrxTaskFormGroupCategoryEvents")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
     public class rxTaskFormGroupCategoryClass : IrxTaskFormGroupCategory, rxTaskFormGroupCategory, _IrxTaskFormGroupCategoryEvents_Event, System.IDisposable, IProvideClassInfo2, IProvideClassInfo {
+        [DispId(10000)]
+        public virtual extern object parent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(10000)] get; }
+        [DispId(10002)]
+        public virtual extern bool isEmpty { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10002)] get; }
+        [DispId(10003)]
+        public virtual extern bool isLive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10003)] get; }
         
         /// <summary>
         /// DispId 10007 is the number late-bound callers use to reach this method, so keep it equal
@@ -94,6 +101,8 @@ namespace TellaVo.Interop.RibbonCommander {
         [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
         public virtual extern void _placeholder10();
         
+        public virtual extern event _IrxTaskFormGroupCategoryEvents_OnGetVisibleEventHandler OnGetVisible;
+        public virtual extern event _IrxTaskFormGroupCategoryEvents_OnGetLabelEventHandler OnGetLabel;
         public virtual extern void Dispose();
         
         /// <summary>

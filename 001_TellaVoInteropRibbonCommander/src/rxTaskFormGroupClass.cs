@@ -1,4 +1,5 @@
 namespace TellaVo.Interop.RibbonCommander {
+    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     
     
@@ -13,6 +14,12 @@ namespace TellaVo.Interop.RibbonCommander {
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("TellaVo.Interop.RibbonCommander._IrxTaskFormGroupEvents")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
     public class rxTaskFormGroupClass : IrxTaskFormGroup, rxTaskFormGroup, _IrxTaskFormGroupEvents_Event, System.IDisposable, IProvideClassInfo2, IProvideClassInfo {
+        [DispId(10000)]
+        public virtual extern object parent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(10000)] get; }
+        [DispId(10002)]
+        public virtual extern bool isEmpty { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10002)] get; }
+        [DispId(10003)]
+        public virtual extern bool isLive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10003)] get; }
         
         /// <summary>
         /// Late-bound callers reach this method through dispatch id 10007. The string is marshaled
@@ -97,6 +104,10 @@ namespace TellaVo.Interop.RibbonCommander {
         [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
         public virtual extern void _placeholder10();
         
+        public virtual extern event _IrxTaskFormGroupEvents_OnGetLabelEventHandler OnGetLabel;
+        public virtual extern event _IrxTaskFormGroupEvents_OnGetVisibleEventHandler OnGetVisible;
+        public virtual extern event _IrxTaskFormGroupEvents_OnGetHelperTextEventHandler OnGetHelperText;
+        public virtual extern event _IrxTaskFormGroupEvents_OnGetShowLabelEventHandler OnGetShowLabel;
         public virtual extern void Dispose();
         
         /// <summary>

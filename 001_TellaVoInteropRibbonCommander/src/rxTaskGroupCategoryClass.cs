@@ -1,4 +1,5 @@
 namespace TellaVo.Interop.RibbonCommander {
+    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     
     
@@ -13,6 +14,12 @@ namespace TellaVo.Interop.RibbonCommander {
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("TellaVo.Interop.RibbonCommander._IrxTaskGroupCategoryEvents")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
     public class rxTaskGroupCategoryClass : IrxTaskGroupCategory, rxTaskGroupCategory, _IrxTaskGroupCategoryEvents_Event, System.IDisposable, IProvideClassInfo2, IProvideClassInfo {
+        [DispId(10000)]
+        public virtual extern object parent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(10000)] get; }
+        [DispId(10002)]
+        public virtual extern bool isEmpty { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10002)] get; }
+        [DispId(10003)]
+        public virtual extern bool isLive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(10003)] get; }
         
         /// <summary>
         /// Dispatch id 10007 identifies this method to late-bound callers. The argument is sent as
@@ -94,6 +101,8 @@ namespace TellaVo.Interop.RibbonCommander {
         [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
         public virtual extern void _placeholder10();
         
+        public virtual extern event _IrxTaskGroupCategoryEvents_OnGetVisibleEventHandler OnGetVisible;
+        public virtual extern event _IrxTaskGroupCategoryEvents_OnGetLabelEventHandler OnGetLabel;
         public virtual extern void Dispose();
         
         /// <summary>

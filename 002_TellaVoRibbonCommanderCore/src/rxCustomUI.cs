@@ -10,7 +10,7 @@ namespace TellaVo.RibbonCommander.Core
         : com.IrxCustomUI, IDisposable
     {
         // backing field that caches reference to methods default implementation - created on class creation and never changes
-        private static rxCustomUI staticInstance_ = create("", "Ribbon Commander Add-in", com.rxCustomUIMode.rxCUIM_default);
+        private static rxCustomUI staticInstance_ = create("", "Ribbon Commander Add-in", com.rxCustomUIMode.CustomUIMode_static);
         /// <summary>
         /// Built by the static initializer the first time the type is touched, with an empty
         /// context id. Every caller shares this one object. If that construction throws, any later
@@ -52,11 +52,30 @@ namespace TellaVo.RibbonCommander.Core
         public static rxCustomUI create(
             string contextID = "",
             string description = "Ribbon Commander Add-in",
-            com.rxCustomUIMode customUIMode = com.rxCustomUIMode.rxCUIM_default)
+            com.rxCustomUIMode customUIMode = com.rxCustomUIMode.CustomUIMode_static)
         {
             // The default description here is the same text as rxGlobal.DEFAULT_ADDIN_DESCRIPTION,
             // but it is written out separately, so changing one does not change the other.
             return new rxCustomUI(contextID, description, customUIMode);
+        }
+
+        /// <summary>
+        /// Creates the server's custom UI through COM activation, gives it the context id,
+        /// description and mode, and joins the three private handlers to its events.
+        /// </summary>
+        protected rxCustomUI(string contextID, string description, com.rxCustomUIMode customUIMode)
+        {
+            customUI_DOTNET = new com.rxCustomUI_DOTNET();
+            customUI_DOTNET.contextId = contextID;
+            customUI_DOTNET.addinDescription = description;
+            customUI_DOTNET.customUIMode = customUIMode;
+
+            // Mono cannot add handlers to a ComImport class's events, so they go through the
+            // event provider, which advises a sink helper on the object's connection point.
+            com._IrxCustomUI_DOTNET_Events_EventProvider events = new com._IrxCustomUI_DOTNET_Events_EventProvider(customUI_DOTNET);
+            events.OnLoadEvent += customUI_DOTNET_OnLoadEvent;
+            events.OnLoadImageEvent += customUI_DOTNET_OnLoadImageEvent;
+            events.OnCallbackErrorEvent += customUI_DOTNET_OnCallbackErrorEvent;
         }
 
         /// <summary>
@@ -132,7 +151,7 @@ namespace TellaVo.RibbonCommander.Core
 
         public object application
         {
-            get { return customUI_DOTNET.addinDescription; }
+            get { return customUI_DOTNET.application; }
         }
 
         public com.rxBackstage backstage
@@ -270,9 +289,9 @@ namespace TellaVo.RibbonCommander.Core
         }
 
         /// <summary>
-        /// When refreshType is omitted, rxRT_fromRibbon is passed.
+        /// When refreshType is omitted, RefreshType_default is passed.
         /// </summary>
-        public void refresh(com.rxRefreshType refreshType = com.rxRefreshType.rxRT_fromRibbon)
+        public void refresh(com.rxRefreshType refreshType = com.rxRefreshType.RefreshType_default)
         {
             customUI_DOTNET.refresh(refreshType);
         }

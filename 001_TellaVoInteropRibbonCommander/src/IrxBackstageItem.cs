@@ -1,0 +1,49 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace TellaVo.Interop.RibbonCommander
+{
+	/// <summary>
+	/// Backstage item. Slots 396 to 409 are restricted (TypeLibFunc 1) rather than hidden, as on
+	/// rxBackstageItemClass.
+	/// </summary>
+	[ComImport, Guid("908A1738-0346-41B1-9395-C382F3D0699B"), TypeLibType(4288)]
+	public interface IrxBackstageItem : IrxControlObject_WithId
+	{
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(10007)]
+		void readXml([In, MarshalAs(UnmanagedType.BStr)] string xmlText, [In] bool bAppendToExisting = false);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(10008)]
+		void clear();
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(10011)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		IrxControlObject clone();
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(396), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+		void _base_placeholder1();
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(397), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+		void _base_placeholder2();
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(398), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+		void _base_placeholder3();
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(399), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+		void _base_placeholder4();
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(400), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+		void _placeholder1();
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(401), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+		void _placeholder2();
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(402), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+		void _placeholder3();
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(403), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+		void _placeholder4();
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(404), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+		void _placeholder5();
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(405), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+		void _placeholder6();
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(406), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+		void _placeholder7();
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(407), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+		void _placeholder8();
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(408), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+		void _placeholder9();
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(409), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+		void _placeholder10();
+	}
+}

@@ -1,0 +1,89 @@
+namespace TellaVo.Interop.RibbonCommander
+{
+    using System;
+    using System.Collections;
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
+
+    /// <summary>
+    /// Joins .NET handlers to a backstage label control's _IrxBackstageLabelControlEvents
+    /// connection point: each add advises a new sink helper that holds the handler, each remove
+    /// unadvises the sink that holds it.
+    /// </summary>
+    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public sealed class _IrxBackstageLabelControlEvents_EventProvider : _IrxBackstageLabelControlEvents_Event, IDisposable
+    {
+        private readonly IConnectionPointContainer m_ConnectionPointContainer;
+        private IConnectionPoint m_ConnectionPoint;
+        private ArrayList m_aEventSinkHelpers;
+
+        public _IrxBackstageLabelControlEvents_EventProvider(object pSrc)
+        {
+            m_ConnectionPointContainer = (IConnectionPointContainer)pSrc;
+        }
+
+        private void Init()
+        {
+            Guid riid = typeof(_IrxBackstageLabelControlEvents).GUID;
+            m_ConnectionPointContainer.FindConnectionPoint(ref riid, out m_ConnectionPoint);
+            m_aEventSinkHelpers = new ArrayList();
+        }
+
+        private _IrxBackstageLabelControlEvents_SinkHelper Advise()
+        {
+            if (m_ConnectionPoint == null) Init();
+            _IrxBackstageLabelControlEvents_SinkHelper helper = new _IrxBackstageLabelControlEvents_SinkHelper();
+            m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
+            m_aEventSinkHelpers.Add(helper);
+            return helper;
+        }
+
+        private void Unadvise(Predicate<_IrxBackstageLabelControlEvents_SinkHelper> holds)
+        {
+            if (m_aEventSinkHelpers == null) return;
+            foreach (_IrxBackstageLabelControlEvents_SinkHelper helper in m_aEventSinkHelpers)
+            {
+                if (holds(helper))
+                {
+                    m_aEventSinkHelpers.Remove(helper);
+                    m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    return;
+                }
+            }
+        }
+
+        public event _IrxBackstageLabelControlEvents_OnGetEnabledEventHandler OnGetEnabled
+        {
+            add { lock (this) { Advise().m_OnGetEnabledDelegate = value; } }
+            remove { lock (this) { Unadvise(h => h.m_OnGetEnabledDelegate != null && h.m_OnGetEnabledDelegate.Equals(value)); } }
+        }
+
+        public event _IrxBackstageLabelControlEvents_OnGetLabelEventHandler OnGetLabel
+        {
+            add { lock (this) { Advise().m_OnGetLabelDelegate = value; } }
+            remove { lock (this) { Unadvise(h => h.m_OnGetLabelDelegate != null && h.m_OnGetLabelDelegate.Equals(value)); } }
+        }
+
+        public event _IrxBackstageLabelControlEvents_OnGetVisibleEventHandler OnGetVisible
+        {
+            add { lock (this) { Advise().m_OnGetVisibleDelegate = value; } }
+            remove { lock (this) { Unadvise(h => h.m_OnGetVisibleDelegate != null && h.m_OnGetVisibleDelegate.Equals(value)); } }
+        }
+
+        /// <summary>
+        /// Unadvises every sink still connected.
+        /// </summary>
+        public void Dispose()
+        {
+            lock (this)
+            {
+                if (m_aEventSinkHelpers != null)
+                {
+                    foreach (_IrxBackstageLabelControlEvents_SinkHelper helper in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    m_aEventSinkHelpers = null;
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,76 @@
+namespace TellaVo.Interop.RibbonCommander
+{
+    using System;
+    using System.Collections;
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
+
+    /// <summary>
+    /// Joins .NET handlers to a box's _IrxBoxEvents connection point: each add advises a new sink
+    /// helper that holds the handler, each remove unadvises the sink that holds it.
+    /// </summary>
+    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public sealed class _IrxBoxEvents_EventProvider : _IrxBoxEvents_Event, IDisposable
+    {
+        private readonly IConnectionPointContainer m_ConnectionPointContainer;
+        private IConnectionPoint m_ConnectionPoint;
+        private ArrayList m_aEventSinkHelpers;
+
+        public _IrxBoxEvents_EventProvider(object pSrc)
+        {
+            m_ConnectionPointContainer = (IConnectionPointContainer)pSrc;
+        }
+
+        private void Init()
+        {
+            Guid riid = typeof(_IrxBoxEvents).GUID;
+            m_ConnectionPointContainer.FindConnectionPoint(ref riid, out m_ConnectionPoint);
+            m_aEventSinkHelpers = new ArrayList();
+        }
+
+        private _IrxBoxEvents_SinkHelper Advise()
+        {
+            if (m_ConnectionPoint == null) Init();
+            _IrxBoxEvents_SinkHelper helper = new _IrxBoxEvents_SinkHelper();
+            m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
+            m_aEventSinkHelpers.Add(helper);
+            return helper;
+        }
+
+        private void Unadvise(Predicate<_IrxBoxEvents_SinkHelper> holds)
+        {
+            if (m_aEventSinkHelpers == null) return;
+            foreach (_IrxBoxEvents_SinkHelper helper in m_aEventSinkHelpers)
+            {
+                if (holds(helper))
+                {
+                    m_aEventSinkHelpers.Remove(helper);
+                    m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    return;
+                }
+            }
+        }
+
+        public event _IrxBoxEvents_OnGetVisibleEventHandler OnGetVisible
+        {
+            add { lock (this) { Advise().m_OnGetVisibleDelegate = value; } }
+            remove { lock (this) { Unadvise(h => h.m_OnGetVisibleDelegate != null && h.m_OnGetVisibleDelegate.Equals(value)); } }
+        }
+
+        /// <summary>
+        /// Unadvises every sink still connected.
+        /// </summary>
+        public void Dispose()
+        {
+            lock (this)
+            {
+                if (m_aEventSinkHelpers != null)
+                {
+                    foreach (_IrxBoxEvents_SinkHelper helper in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    m_aEventSinkHelpers = null;
+                }
+            }
+        }
+    }
+}

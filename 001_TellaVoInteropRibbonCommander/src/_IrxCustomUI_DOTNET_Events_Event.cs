@@ -1,0 +1,17 @@
+namespace TellaVo.Interop.RibbonCommander
+{
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// The .NET custom UI's callbacks as .NET events, one for each method of
+    /// _IrxCustomUI_DOTNET_Events. The provider joins each handler to the .NET custom UI's
+    /// connection point through a sink helper.
+    /// </summary>
+    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden), ComEventInterface(typeof(_IrxCustomUI_DOTNET_Events), typeof(_IrxCustomUI_DOTNET_Events_EventProvider))]
+    public interface _IrxCustomUI_DOTNET_Events_Event
+    {
+        event _IrxCustomUI_DOTNET_Events_OnLoadEventEventHandler OnLoadEvent;
+        event _IrxCustomUI_DOTNET_Events_OnLoadImageEventEventHandler OnLoadImageEvent;
+        event _IrxCustomUI_DOTNET_Events_OnCallbackErrorEventEventHandler OnCallbackErrorEvent;
+    }
+}

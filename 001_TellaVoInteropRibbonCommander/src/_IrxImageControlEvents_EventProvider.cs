@@ -1,0 +1,95 @@
+namespace TellaVo.Interop.RibbonCommander
+{
+    using System;
+    using System.Collections;
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
+
+    /// <summary>
+    /// Joins .NET handlers to the image control's _IrxImageControlEvents connection point: each add
+    /// advises a new sink helper that holds the handler, each remove unadvises the sink that holds
+    /// it.
+    /// </summary>
+    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public sealed class _IrxImageControlEvents_EventProvider : _IrxImageControlEvents_Event, IDisposable
+    {
+        private readonly IConnectionPointContainer m_ConnectionPointContainer;
+        private IConnectionPoint m_ConnectionPoint;
+        private ArrayList m_aEventSinkHelpers;
+
+        public _IrxImageControlEvents_EventProvider(object pSrc)
+        {
+            m_ConnectionPointContainer = (IConnectionPointContainer)pSrc;
+        }
+
+        private void Init()
+        {
+            Guid riid = typeof(_IrxImageControlEvents).GUID;
+            m_ConnectionPointContainer.FindConnectionPoint(ref riid, out m_ConnectionPoint);
+            m_aEventSinkHelpers = new ArrayList();
+        }
+
+        private _IrxImageControlEvents_SinkHelper Advise()
+        {
+            if (m_ConnectionPoint == null) Init();
+            _IrxImageControlEvents_SinkHelper helper = new _IrxImageControlEvents_SinkHelper();
+            m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
+            m_aEventSinkHelpers.Add(helper);
+            return helper;
+        }
+
+        private void Unadvise(Predicate<_IrxImageControlEvents_SinkHelper> holds)
+        {
+            if (m_aEventSinkHelpers == null) return;
+            foreach (_IrxImageControlEvents_SinkHelper helper in m_aEventSinkHelpers)
+            {
+                if (holds(helper))
+                {
+                    m_aEventSinkHelpers.Remove(helper);
+                    m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    return;
+                }
+            }
+        }
+
+        public event _IrxImageControlEvents_OnGetEnabledEventHandler OnGetEnabled
+        {
+            add { lock (this) { Advise().m_OnGetEnabledDelegate = value; } }
+            remove { lock (this) { Unadvise(h => h.m_OnGetEnabledDelegate != null && h.m_OnGetEnabledDelegate.Equals(value)); } }
+        }
+
+        public event _IrxImageControlEvents_OnGetVisibleEventHandler OnGetVisible
+        {
+            add { lock (this) { Advise().m_OnGetVisibleDelegate = value; } }
+            remove { lock (this) { Unadvise(h => h.m_OnGetVisibleDelegate != null && h.m_OnGetVisibleDelegate.Equals(value)); } }
+        }
+
+        public event _IrxImageControlEvents_OnGetImageEventHandler OnGetImage
+        {
+            add { lock (this) { Advise().m_OnGetImageDelegate = value; } }
+            remove { lock (this) { Unadvise(h => h.m_OnGetImageDelegate != null && h.m_OnGetImageDelegate.Equals(value)); } }
+        }
+
+        public event _IrxImageControlEvents_OnGetAltTextEventHandler OnGetAltText
+        {
+            add { lock (this) { Advise().m_OnGetAltTextDelegate = value; } }
+            remove { lock (this) { Unadvise(h => h.m_OnGetAltTextDelegate != null && h.m_OnGetAltTextDelegate.Equals(value)); } }
+        }
+
+        /// <summary>
+        /// Unadvises every sink still connected.
+        /// </summary>
+        public void Dispose()
+        {
+            lock (this)
+            {
+                if (m_aEventSinkHelpers != null)
+                {
+                    foreach (_IrxImageControlEvents_SinkHelper helper in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    m_aEventSinkHelpers = null;
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,83 @@
+namespace TellaVo.Interop.RibbonCommander
+{
+    using System;
+    using System.Collections;
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
+
+    /// <summary>
+    /// Joins .NET handlers to the task group category's _IrxTaskGroupCategoryEvents connection
+    /// point: each add advises a new sink helper that holds the handler, each remove unadvises the
+    /// sink that holds it.
+    /// </summary>
+    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public sealed class _IrxTaskGroupCategoryEvents_EventProvider : _IrxTaskGroupCategoryEvents_Event, IDisposable
+    {
+        private readonly IConnectionPointContainer m_ConnectionPointContainer;
+        private IConnectionPoint m_ConnectionPoint;
+        private ArrayList m_aEventSinkHelpers;
+
+        public _IrxTaskGroupCategoryEvents_EventProvider(object pSrc)
+        {
+            m_ConnectionPointContainer = (IConnectionPointContainer)pSrc;
+        }
+
+        private void Init()
+        {
+            Guid riid = typeof(_IrxTaskGroupCategoryEvents).GUID;
+            m_ConnectionPointContainer.FindConnectionPoint(ref riid, out m_ConnectionPoint);
+            m_aEventSinkHelpers = new ArrayList();
+        }
+
+        private _IrxTaskGroupCategoryEvents_SinkHelper Advise()
+        {
+            if (m_ConnectionPoint == null) Init();
+            _IrxTaskGroupCategoryEvents_SinkHelper helper = new _IrxTaskGroupCategoryEvents_SinkHelper();
+            m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
+            m_aEventSinkHelpers.Add(helper);
+            return helper;
+        }
+
+        private void Unadvise(Predicate<_IrxTaskGroupCategoryEvents_SinkHelper> holds)
+        {
+            if (m_aEventSinkHelpers == null) return;
+            foreach (_IrxTaskGroupCategoryEvents_SinkHelper helper in m_aEventSinkHelpers)
+            {
+                if (holds(helper))
+                {
+                    m_aEventSinkHelpers.Remove(helper);
+                    m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    return;
+                }
+            }
+        }
+
+        public event _IrxTaskGroupCategoryEvents_OnGetVisibleEventHandler OnGetVisible
+        {
+            add { lock (this) { Advise().m_OnGetVisibleDelegate = value; } }
+            remove { lock (this) { Unadvise(h => h.m_OnGetVisibleDelegate != null && h.m_OnGetVisibleDelegate.Equals(value)); } }
+        }
+
+        public event _IrxTaskGroupCategoryEvents_OnGetLabelEventHandler OnGetLabel
+        {
+            add { lock (this) { Advise().m_OnGetLabelDelegate = value; } }
+            remove { lock (this) { Unadvise(h => h.m_OnGetLabelDelegate != null && h.m_OnGetLabelDelegate.Equals(value)); } }
+        }
+
+        /// <summary>
+        /// Unadvises every sink still connected.
+        /// </summary>
+        public void Dispose()
+        {
+            lock (this)
+            {
+                if (m_aEventSinkHelpers != null)
+                {
+                    foreach (_IrxTaskGroupCategoryEvents_SinkHelper helper in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    m_aEventSinkHelpers = null;
+                }
+            }
+        }
+    }
+}
