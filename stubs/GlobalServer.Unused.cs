@@ -1,0 +1,19 @@
+// Stand-in (stubs/): the members of GlobalServer's COM interfaces that no code here calls; each
+// throws NotSupportedException. Written out because C# requires every member.
+namespace TellaVo.RibbonCommander.Stubs
+{
+    using System;
+    using System.Collections;
+    using TellaVo.Interop.RibbonCommander;
+
+    public partial class GlobalServer
+    {
+        public void _placeholder10() { throw new NotSupportedException(); }
+        public void _placeholder4() { throw new NotSupportedException(); }
+        public void _placeholder5() { throw new NotSupportedException(); }
+        public void _placeholder6() { throw new NotSupportedException(); }
+        public void _placeholder7() { throw new NotSupportedException(); }
+        public void _placeholder8() { throw new NotSupportedException(); }
+        public void _placeholder9() { throw new NotSupportedException(); }
+    }
+}
