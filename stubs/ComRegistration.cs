@@ -6,7 +6,6 @@ namespace TellaVo.RibbonCommander.Stubs
 {
     using System;
     using System.Collections.Generic;
-    using System.IO;
     using System.Runtime.InteropServices;
     using TellaVo.Interop.RibbonCommander;
 
@@ -18,11 +17,6 @@ namespace TellaVo.RibbonCommander.Stubs
 
         [DllImport("ole32.dll")]
         private static extern void set_factory(Factory factory);
-
-        [DllImport("libdl.so.2")]
-        private static extern IntPtr dlopen(string file, int mode);
-
-        private const int RTLD_NOW = 2, RTLD_GLOBAL = 0x100;
 
         // Kept in a static field so that the native side's function pointer stays valid.
         private static Factory factory;
@@ -37,17 +31,14 @@ namespace TellaVo.RibbonCommander.Stubs
         };
 
         /// <summary>
-        /// Loads libole32.so from beside this assembly, so that Mono's "ole32.dll" resolves to it,
-        /// and hands it the factory. Calling it again does nothing.
+        /// Hands the factory to libole32.so, which Mono finds beside this assembly for "ole32.dll".
+        /// Calling it again does nothing.
         /// </summary>
         public static void Register()
         {
             lock (classes)
             {
                 if (factory != null) return;
-                string so = Path.Combine(Path.GetDirectoryName(typeof(ComRegistration).Assembly.Location), "libole32.so");
-                if (dlopen(so, RTLD_NOW | RTLD_GLOBAL) == IntPtr.Zero)
-                    throw new DllNotFoundException(so);
                 factory = Create;
                 set_factory(factory);
             }
