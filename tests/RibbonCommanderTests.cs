@@ -3,6 +3,9 @@
 // one at a time: they share the Office stand-in.
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Linq.Expressions;
+using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Xml.Linq;
 using TellaVo.Interop.RibbonCommander;
@@ -215,6 +218,49 @@ public class RibbonCommanderTests
         Assert.Equal("host's", office.Ask(tab, "OnGetLabel", "host's"));
         events.Dispose();
         Assert.True(office.Ask(tab, "OnGetVisible", true));
+    }
+
+    [Fact]
+    public void EveryEventProviderJoinsEachHandlerToItsSinkHelper()
+    {
+        var providers = typeof(IRibbonControl).Assembly.GetTypes()
+            .Where(t => t.Name.EndsWith("_EventProvider") && t.GetEvents().Length > 0).ToList();
+        Assert.Equal(26, providers.Count);
+        foreach (Type providerType in providers)
+        {
+            Type source = providerType.GetInterfaces().Single(i => i.Name.EndsWith("_Event"))
+                .GetCustomAttribute<ComEventInterfaceAttribute>().SourceInterface;
+            ConnectableObject server = new ConnectableObject();
+            object provider = Activator.CreateInstance(providerType, server);
+            foreach (EventInfo e in providerType.GetEvents())
+            {
+                var raised = new List<string>();
+                Delegate handler = Recorder(e.EventHandlerType, e.Name, raised);
+                e.AddEventHandler(provider, handler);
+                object sink = server.SinksOf(source.GUID).Single();
+                MethodInfo callback = sink.GetType().GetMethod(e.Name);
+                callback.Invoke(sink, callback.GetParameters().Select(p => Default(p.ParameterType)).ToArray());
+                Assert.Equal(new[] { e.Name }, raised);
+                e.RemoveEventHandler(provider, handler);
+                Assert.Empty(server.SinksOf(source.GUID));
+            }
+        }
+    }
+
+    static Delegate Recorder(Type delegateType, string name, List<string> raised)
+    {
+        var parameters = delegateType.GetMethod("Invoke").GetParameters()
+            .Select(p => Expression.Parameter(p.ParameterType, p.Name)).ToList();
+        var body = new List<Expression> { Expression.Call(Expression.Constant(raised), "Add", null, Expression.Constant(name)) };
+        body.AddRange(parameters.Where(p => p.IsByRef).Select(p => Expression.Assign(p, Expression.Default(p.Type))));
+        body.Add(Expression.Empty());
+        return Expression.Lambda(delegateType, Expression.Block(body), parameters).Compile();
+    }
+
+    static object Default(Type type)
+    {
+        Type value = type.IsByRef ? type.GetElementType() : type;
+        return value.IsValueType ? Activator.CreateInstance(value) : null;
     }
 
     [Fact]
