@@ -69,14 +69,12 @@ namespace TellaVo.RibbonCommander.Stubs
         public T Ask<T>(object control, string callback, T value)
         {
             ControlStandIn standIn = (ControlStandIn)ComRegistration.StandInOf(control);
+            MethodInfo method = standIn.SourceInterface.GetMethod(callback);
+            if (method == null)
+                throw new MissingMethodException(standIn.SourceInterface.Name, callback);
             object[] args = { new RibbonControl(standIn.id, standIn.tag), value };
             foreach (object sink in standIn.SinksOf(standIn.SourceInterface.GUID))
-            {
-                MethodInfo method = standIn.SourceInterface.GetMethod(callback);
-                if (method == null)
-                    throw new MissingMethodException(standIn.SourceInterface.Name, callback);
                 method.Invoke(sink, args);
-            }
             return (T)args[1];
         }
     }
