@@ -23,7 +23,5 @@ namespace TellaVo.RibbonCommander.Stubs
         public void _placeholder8() { throw new NotSupportedException(); }
         public void _placeholder9() { throw new NotSupportedException(); }
         public void removeFromGlobalCollection() { throw new NotSupportedException(); }
-        public IrxNamespace_col namespaces { get { throw new NotSupportedException(); } }
-        public IrxControlObject_col ribbonXControls { get { throw new NotSupportedException(); } }
     }
 }

@@ -29,6 +29,8 @@ namespace TellaVo.RibbonCommander.Stubs
             backstage = new BackstageSection(this);
             contextMenus = new ContextMenusSection(this);
             commands = new CommandsSection(this);
+            namespaces = new NamespaceCollection(this);
+            ribbonXControls = new ControlCollection(this);
         }
 
         /// <summary>
@@ -49,6 +51,8 @@ namespace TellaVo.RibbonCommander.Stubs
         public rxBackstage backstage { get; private set; }
         public rxContextMenus contextMenus { get; private set; }
         public rxCommands commands { get; private set; }
+        public IrxNamespace_col namespaces { get; private set; }
+        public IrxControlObject_col ribbonXControls { get; private set; }
         public bool isReloadPending { get; private set; }
 
         public object parent { get { return null; } }

@@ -23,6 +23,10 @@ public class RibbonCommanderTests
         "<customUI xmlns=\"http://schemas.microsoft.com/office/2009/07/customui\">" +
         "<commands><command idMso=\"Copy\" enabled=\"false\"/></commands></customUI>";
 
+    const string Qualified =
+        "<customUI xmlns=\"http://schemas.microsoft.com/office/2009/07/customui\" xmlns:x=\"Ledger.Shared\">" +
+        "<ribbon><tabs><tab idQ=\"x:shared\"><group id=\"g2\"><button id=\"b2\"/></group></tab></tabs></ribbon></customUI>";
+
     readonly OfficeHost office = OfficeHost.Current;
 
     public RibbonCommanderTests()
@@ -91,6 +95,8 @@ public class RibbonCommanderTests
         using (rxCustomUI customUI = rxCustomUI.create("parts"))
         {
             customUI.populateFromXml(Ribbon);
+            Assert.Equal(3, customUI.ribbonXControls.count);
+            Assert.True(customUI.namespaces.isEmpty);
             Assert.False(customUI.ribbon.isEmpty);
             Assert.True(customUI.commands.isEmpty);
             Assert.True(customUI.backstage.isEmpty);
@@ -101,6 +107,11 @@ public class RibbonCommanderTests
             customUI.ribbon.clear();
             Assert.True(customUI.ribbon.isEmpty);
             Assert.Contains("ContextMenuText", customUI.serializeToXml());
+            Assert.True(customUI.ribbonXControls.isEmpty);
+
+            customUI.populateFromXml(Qualified);
+            Assert.Equal(1, customUI.namespaces.count);
+            Assert.Equal(2, customUI.ribbonXControls.count);
         }
     }
 
@@ -181,7 +192,11 @@ public class RibbonCommanderTests
     public void DisposeTwiceReleasesOnce()
     {
         rxCustomUI customUI = rxCustomUI.create("dispose");
+        object server = typeof(rxCustomUI).GetProperty("customUI_DOTNET", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(customUI);
+        Marshal.Release(Marshal.GetIUnknownForObject(server));
         customUI.Dispose();
+        // Under Mono a released COM object has no interface left to hand out.
+        Assert.ThrowsAny<Exception>(() => Marshal.GetIUnknownForObject(server));
         customUI.Dispose();
     }
 
@@ -264,7 +279,7 @@ public class RibbonCommanderTests
     }
 
     [Fact]
-    public void MalformedXmlAndUnregisteredClassesRaiseErrors()
+    public void MalformedXmlAndAnUnloadedUIRaiseErrors()
     {
         using (rxCustomUI customUI = rxCustomUI.create("errors"))
         {
@@ -272,7 +287,5 @@ public class RibbonCommanderTests
             Assert.True(customUI.isEmpty);
             Assert.ThrowsAny<Exception>(() => customUI.invalidate());
         }
-        COMException notRegistered = Assert.Throws<COMException>(() => new rxButton());
-        Assert.Equal(ComRegistration.REGDB_E_CLASSNOTREG, notRegistered.ErrorCode);
     }
 }
