@@ -254,15 +254,43 @@ namespace TellaVo.Interop.RibbonCommander {
 	#region TellaVo.Interop.RibbonCommander rxComboBox
 #if INTEROP_REPEATS // IrxComboBox_col is built from TellaVo_Interop_RibbonCommander.cs (README)
 	/// <summary>
-	/// Unlike the other typed collections, this one declares only parent and its own members before
-	/// add. The vtable is laid out from exactly what is declared here, so add lands straight after
-	/// parent.
+	/// Like the other typed collections, this one repeats the whole base layout before add. The
+	/// vtable is laid out from exactly what is declared here, so add lands straight after the base
+	/// slots.
 	/// </summary>
 	[TypeLibType((short)4160), Guid("C7DBE7D2-9901-4905-95B0-273E90E4DCB4"), ComImport]
 	public interface IrxComboBox_col : IrxCollectionObject
 	{
 		[DispId(10000)]
 		object parent { [return: MarshalAs(UnmanagedType.IDispatch)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [DispId(10000)] get; }
+		[DispId(10002)]
+		bool isEmpty { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [DispId(10002)] get; }
+		[DispId(10003)]
+		bool isLive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [DispId(10003)] get; }
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		[DispId(3)]
+		void remove([In, MarshalAs(UnmanagedType.Struct)] object vItemOrIndex);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		[DispId(4)]
+		void removeAll();
+		[DispId(5)]
+		int count { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [DispId(5)] get; }
+		[TypeLibFunc(64), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		[DispId(-4)]
+		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		IEnumerator GetEnumerator();
+		[TypeLibFunc(64), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		[DispId(396)]
+		void _base_placeholder1();
+		[TypeLibFunc(64), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		[DispId(397)]
+		void _base_placeholder2();
+		[TypeLibFunc(64), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		[DispId(398)]
+		void _base_placeholder3();
+		[TypeLibFunc(64), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		[DispId(399)]
+		void _base_placeholder4();
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(1)]
 		[return: MarshalAs(UnmanagedType.Interface)]
