@@ -85,8 +85,7 @@ namespace TellaVo.RibbonCommander.Core
         /// </summary>
         public com.rxDelegate make_delegate(System.Delegate callbackDelegate)
         {
-            com._IrxCustomUI_DOTNET customUI_DOTNET__ = (com._IrxCustomUI_DOTNET)customUI_DOTNET;
-            return customUI_DOTNET__.make_delegate_dotnet(callbackDelegate);
+            return ((com._IrxCustomUI_DOTNET)customUI_DOTNET).make_delegate_dotnet(callbackDelegate);
         }
 
         public object officeRibbonUI
