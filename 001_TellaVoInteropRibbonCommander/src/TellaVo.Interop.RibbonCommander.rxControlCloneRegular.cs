@@ -5,10 +5,11 @@ namespace TellaVo.Interop.RibbonCommander
     using System;
 
     /// <summary>
-    /// The Guid equals the one on rxControlCloneRegularClass. Together with CoClass this lets "new
-    /// rxControlCloneRegular()" create that class, so the two Guid values must stay identical.
+    /// The Guid equals the IID of IrxControlCloneRegular, the class's default interface, which the
+    /// runtime queries for on a cast. CoClass alone lets "new rxControlCloneRegular()" create
+    /// rxControlCloneRegularClass.
     /// </summary>
-    [Guid("FDB8DB55-C49E-4D94-86A7-A540790AE660")]
+    [Guid("F37DE452-2D00-4558-BA58-14BA8D62463F")]
     [CoClass(typeof(rxControlCloneRegularClass))]
     [ComImport]
     public interface rxControlCloneRegular : IrxControlCloneRegular
